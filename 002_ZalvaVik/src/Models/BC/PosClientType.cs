@@ -1,0 +1,12 @@
+namespace ZalvaVik.Models.BC
+{
+    /// <summary>
+    /// Kind of POS client that the app runs.
+    /// </summary>
+    public enum PosClientType
+    {
+        Dragonglass,
+        Transcendence,
+        Custom
+    }
+}
