@@ -28,7 +28,6 @@ using ZalvaVik.Droid.NFC;
 using ZalvaVik.Droid.Render;
 using ZalvaVik.Droid.ZebraIntegrated;
 using ZalvaVik.Logging;
-using ZalvaVik.Utilities.EventArguments;
 
 using Rg.Plugins.Popup;
 

@@ -160,7 +160,6 @@ namespace IO.Prisavio.Client
 		{
 		}
 
-		private static Delegate? cb_getActivityToResume;
 
 		static IntPtr id_getActivityToResume;
 		static IntPtr id_getApplication;
@@ -187,43 +186,31 @@ namespace IO.Prisavio.Client
 			get { return typeof (ClientOptions); }
 		}
 
-		private static Delegate? cb_getClientHandler;
 		static IntPtr id_getClientHandler;
 
-		private static Delegate? cb_getCompatibility;
 		static IntPtr id_getCompatibility;
 
-		private static Delegate? cb_getFailureHandler;
 		static IntPtr id_getFailureHandler;
 
-		private static Delegate? cb_getHandler;
 		static IntPtr id_getHandler;
 
 		static IntPtr id_getIntegrator;
 		static IntPtr id_getLogOptions;
-		private static Delegate? cb_getLogOptions;
 
-		private static Delegate? cb_getRequestHandler;
 		static IntPtr id_getRequestHandler;
 
-		private static Delegate? cb_getResumed;
 		static IntPtr id_getResumed;
 
 		static IntPtr id_getResumedDeadline;
-		private static Delegate? cb_getResumedDeadline;
 
 		static IntPtr id_getStatsOptions;
 
-		private static Delegate? cb_getStatsOptions;
 
-		private static Delegate? cb_getStickiness;
 		static IntPtr id_getStickiness;
 
 		static IntPtr id_getSwitchBackTimeout;
-		private static Delegate? cb_getSwitchBackTimeout;
 
 		static IntPtr id_getThreadNaming;
-		private static Delegate? cb_getThreadNaming;
 
 		/// <summary>
 		/// Each copy_ ID caches a Java copy method with the parameters named in its suffix.

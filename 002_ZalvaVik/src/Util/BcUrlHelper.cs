@@ -214,7 +214,7 @@ namespace ZalvaVik.Util
                 {
                     return "WebClient/tablet.aspx";
                 }
-                else if ((product == NavProductType.Dynamics_Nav && viewType == ViewType.Desktop)) //NAV Desktop (BC not yet supported in First Release)
+                else if ((product == NavProductType.Dynamics_Nav && viewType == ViewType.PC)) //NAV Desktop (BC not yet supported in First Release)
                 {
                     return "WebClient";
                 }

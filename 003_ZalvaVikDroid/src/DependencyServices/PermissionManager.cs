@@ -14,7 +14,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Core.App;
 using Acr.UserDialogs;
-using ZalvaVik.Models.BLE;
 using ZalvaVik.DependencyServices;
 using ZalvaVik.Droid.DependencyServices;
 using Xamarin.Essentials;

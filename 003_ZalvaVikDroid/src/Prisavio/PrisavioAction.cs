@@ -1,16 +1,8 @@
-using com.prisavio.payment.sdk.service.model;
 using Xamarin.Forms;
-using static ZalvaVik.Models.PrisaVio.SpResultModel;
 using Acr.UserDialogs;
 using Android.App;
 using System.Text.Json;
-using com.prisavio.payment.sdk.service.util;
-using Com.Prisavio.Payment.Sdk.Service.Exception;
-using ZalvaVik.Enums;
 using ZalvaVik.DependencyServices;
-using ZalvaVik.Util.PrisaVio;
-using ZalvaVik.Services.DependencyService;
-using Java.Lang.Ref;
 using ZalvaVik.Models;
 using ZalvaVik.Droid.Prisavio;
 

@@ -34,10 +34,10 @@ namespace ZalvaVik.Droid.Prisavio
     {
 
         /// <summary>
-        /// Named system semaphore with a count of one; every request path releases it in the
-        /// finally block, so an early return after login still frees it.
+        /// Semaphore with a count of one, local to the app's process; every request path releases
+        /// it in the finally block, so an early return after login still frees it.
         /// </summary>
-        private static Semaphore RequestSemaphora = new Semaphore(1, 1, "RequestSema");
+        private static Semaphore RequestSemaphora = new Semaphore(1, 1);
 
         /// <summary>
         /// Created in step 1 and processed in step 2, so it must survive between the two RunRequest
@@ -151,13 +151,12 @@ namespace ZalvaVik.Droid.Prisavio
                     case PrisavioAction.GetTransaction:
 
                         Log.Debug("Prisavio (Get Transaction Start)");
-                        // Lookups run both steps in one call: create the request, process it, then
-                        // wait for the result.
+                        // A lookup runs in one call: the step-1 wait ends when the lookup has answered.
                         PrisavioCompletion = new TaskCompletionSource<PrisavioPOSResponse>();
                         response = BeginTransaction(request).Result;
-                        DoTransaction();
-                        // The create response is overwritten; only the final result is returned.
-                        response = PrisavioCompletion.Task.Result;
+                        // The final result replaces it, unless the lookup failed before it ran.
+                        if (PrisavioCompletion.Task.IsCompleted)
+                            response = PrisavioCompletion.Task.Result;
 
                         responseFinal = true;
                         Log.Debug("Prisavio (Get Transaction End)");
@@ -343,7 +342,7 @@ namespace ZalvaVik.Droid.Prisavio
         {
             var loginTcs = new TaskCompletionSource<Tuple<bool, PrisavioPOSResponse>>();
 
-            var loginAction = new LoginPrisavio(true,
+            var loginAction = new IO.Prisavio.Client.Config.Action.LoginPrisavio(true,
                                                (req, state, key, cb) =>
                                                {
                                                    PrisavioUtil.Log("Attempting Login....", PrisavioUtil.LogLevel.OK);
@@ -447,13 +446,16 @@ null);
                         });
                         break;
                     case PrisavioAction.GetTransaction:
-                        var getTransaction = new GetTransaction(request.RequestID,
-        (req, tran) =>
+                        // The lookup creates no request to process: its callback gets the transaction or the failure.
+                        var getTransaction = new Callback<ITransaction>((tran, fail) =>
         {
-            OnSuccess("GetTransaction", req, tran);
-        },
-        (man, req, fail, tran) =>
-        {
+            if (fail == null)
+            {
+                OnSuccess("GetTransaction", null, tran);
+                beginTcs.TrySetResult(PrisavioCompletion.Task.Result);
+                return;
+            }
+            OnFailure("GetTransaction", null, null, fail, tran);
             if (!beginTcs.Task.IsCompleted)
             {
                 var response = new PrisavioPOSResponse { RequestSuccessfull = false, HasPrisavioResult = true };
@@ -462,13 +464,10 @@ null);
 
                 beginTcs.SetResult(response);
             }
-            OnFailure("GetTransaction", man, req, fail, tran);
         });
 
-                        PrisavioClient.TransactionManager.RequestFor(getTransaction, (req) =>
-                        {
-                            RequestCallback(req, request, beginTcs);
-                        });
+                        if (!GetTransaction.Call(PrisavioClient.TransactionManager, request.RequestID, getTransaction))
+                            beginTcs.TrySetResult(PrisavioUtil.FinalizeResponseObj(success: false, hasPrisavioState: false, "GetTransaction was not accepted"));
                         break;
                 }
             }

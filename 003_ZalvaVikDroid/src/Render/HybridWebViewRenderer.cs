@@ -22,6 +22,7 @@ using ZalvaVik.ViewModels;
 using System.Text.Json;
 using ZalvaVik.Models.Adyen.TerminalApi;
 
+[assembly: ExportRenderer(typeof(HybridWebView), typeof(HybridWebViewRenderer))]
 namespace ZalvaVik.Droid.Render
 {
     /// <summary>
@@ -147,6 +148,8 @@ namespace ZalvaVik.Droid.Render
             element.CanGoBackFunction = () => { return Control?.CanGoBack() ?? false; };
             element.GoForwardCommand = () => { if (Control?.CanGoForward() == true) { Control.GoForward(); } };
             element.CanGoForwardFunction = () => { return Control?.CanGoForward() ?? false; };
+            element.EvaluateJavascript = element.EvaluateJavaScriptAsync;
+            element.CallJavascript += (sender, script) => Control?.EvaluateJavascript(script, null);
         }
     }
 
@@ -266,7 +269,7 @@ namespace ZalvaVik.Droid.Render
             {
                 Log.Verbose($"[WebView.OnPageFinished] Detected bad redirect path [ phonesignin | tabletsignin ]");
 
-                string pos = Xamarin.Essentials.Preferences.Get("POSurl", "");
+                string pos = Xamarin.Essentials.Preferences.Get("NavPOSUrl", "");
 
                 // Clear internal Cache
                 view.ClearCache(false);

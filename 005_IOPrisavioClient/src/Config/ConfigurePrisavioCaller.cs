@@ -110,7 +110,7 @@ namespace IO.Prisavio.Client.Config {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (p3);
-				__result = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				__result = (global::Java.Lang.Object?) global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
@@ -143,7 +143,7 @@ namespace IO.Prisavio.Client.Config {
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				__result = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				__result = (global::Java.Lang.Object?) global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
@@ -175,7 +175,7 @@ namespace IO.Prisavio.Client.Config {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (callback);
-				__result = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				__result = (global::Java.Lang.Object?) global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_query);
 			}
@@ -264,7 +264,7 @@ namespace IO.Prisavio.Client.Config {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				__result = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				__result = (global::Java.Lang.Object?) global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -290,7 +290,7 @@ namespace IO.Prisavio.Client.Config {
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
-				__result = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				__result = (global::Java.Lang.Object?) global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -318,7 +318,7 @@ namespace IO.Prisavio.Client.Config {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (callback);
-				__result = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				__result = (global::Java.Lang.Object?) global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallObjectMethod  (Handle, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_acquirerStoreId);
 			}

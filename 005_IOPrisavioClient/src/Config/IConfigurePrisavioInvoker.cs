@@ -133,7 +133,7 @@ namespace IO.Prisavio.Client.Config {
 		{
 			// The Java getter getProcessingUpdates maps to the managed ProcessingUpdates property,
 			// read through the IProcessingAction view of the object.
-			global::IO.Prisavio.Client.Config.IProcessingAction __this = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Config.IConfigurePrisavio> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::IO.Prisavio.Client.IProcessingAction __this = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Config.IConfigurePrisavio> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ProcessingUpdates;
 		}
 #pragma warning restore 0169

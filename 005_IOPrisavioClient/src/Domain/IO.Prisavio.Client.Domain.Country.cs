@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace IO.Prisavio.Client.Domain {
 	/// <java-name>io/prisavio/client/domain/Country</java-name>
-	[global::Android.Runtime.Register ("io/prisavio/client/domain/Country", DoNotGenerateAcw=true)]
 	public sealed partial class Country : global::Java.Lang.Enum {
 		/// <summary>
 		/// Each public static property below maps to the Java enum constant named in its Register

@@ -10,7 +10,7 @@ namespace IO.Prisavio.Client.Meta
     /// io/prisavio/client/meta/CallbackStat$Thread
     /// </java-name>
     [global::Android.Runtime.Register ("io/prisavio/client/meta/CallbackStat$Thread", "", "IO.Prisavio.Client.Meta.ICallbackStatThreadInvoker")]
-    public interface ICallbackStatThread : global::Java.Interop.IJavaObject {
+    public interface ICallbackStatThread : global::Android.Runtime.IJavaObject {
         /// <summary>
         ///     <para>Gets the ID of the handler thread, ex. the android UI thread</para>
         /// </summary>

@@ -1,8 +1,6 @@
 using Android.Runtime;
 using IO.Prisavio.Client;
-using IO.Prisavio.Core;
 using IO.Prisavio.Client.Domain;
-using IO.Prisavio.Domain;
 using System;
 using System.Runtime.CompilerServices;
 using Java.Util.Functions;

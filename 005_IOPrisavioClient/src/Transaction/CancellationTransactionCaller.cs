@@ -11,7 +11,7 @@ namespace IO.Prisavio.Client.Transaction;
 /// Java callable wrapper is emitted, so instances only ever wrap objects created on the Java side.
 /// </summary>
 [global::Android.Runtime.Register("io/prisavio/client/transaction/CancellationTransaction$Caller", DoNotGenerateAcw = true)]
-public sealed class CancellationTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Transaction.IActionCaller {
+public sealed class CancellationTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 	/// <summary>
 	/// Cached global class reference, filled lazily by FindClass through the ref argument so later
 	/// lookups reuse it.

@@ -6,7 +6,7 @@ using IO.Prisavio.Client.Transaction;
 namespace IO.Prisavio.Client.Transaction {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.prisavio.client.transaction']/class[@name='GetTransactions.Caller']"
 	[global::Android.Runtime.Register ("io/prisavio/client/transaction/GetTransactions$Caller", DoNotGenerateAcw=true)]
-	public sealed partial class GetTransactionsCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Transaction.IActionCaller {
+	public sealed partial class GetTransactionsCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 		/// <summary>
 		/// Backing store for class_ref. It holds IntPtr.Zero until the first lookup fills it.
 		/// </summary>

@@ -8,10 +8,10 @@ namespace IO.Prisavio.Client.Transaction {
     [global::Android.Runtime.Register ("io/prisavio/client/transaction/LoyaltyTransaction", DoNotGenerateAcw = true)]
     public interface ILoyaltyTransaction : global::Android.Runtime.IJavaObject,
         global::IO.Prisavio.Client.Transaction.ILoyaltyTransactionOnAmount,
-        global::IO.Prisavio.Client.Transaction.IAction,
-        global::IO.Prisavio.Client.Transaction.IMustRemainInBackground,
-        global::IO.Prisavio.Client.Transaction.IFailureHandler,
-        global::IO.Prisavio.Client.Transaction.IProcessingAction,
+        global::IO.Prisavio.Client.IAction,
+        global::IO.Prisavio.Client.IMustRemainInBackground,
+        global::IO.Prisavio.Client.IFailureHandler,
+        global::IO.Prisavio.Client.IProcessingAction,
         global::IO.Prisavio.Client.Transaction.ITransactionAction {
         // Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='LoyaltyTransaction']/method[@name='getAmount' and count(parameter)=0]"
         [Register ("getAmount", "()Lio/prisavio/client/domain/Amount;", "GetGetAmountHandler")]
@@ -189,7 +189,7 @@ namespace IO.Prisavio.Client.Transaction {
         static bool n_GetEarlyResult (IntPtr jnienv, IntPtr native__this)
         {
             var __this = global::Java.Lang.Object.GetObject<IO.Prisavio.Client.Transaction.ILoyaltyTransaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            return ((global::IO.Prisavio.Client.Transaction.IMustRemainInBackground?) __this).EarlyResult;
+            return ((global::IO.Prisavio.Client.IMustRemainInBackground?) __this).EarlyResult;
         }
 #pragma warning restore 0169
 
@@ -219,7 +219,7 @@ namespace IO.Prisavio.Client.Transaction {
         static bool n_GetProcessingUpdates (IntPtr jnienv, IntPtr native__this)
         {
             var __this = global::Java.Lang.Object.GetObject<IO.Prisavio.Client.Transaction.ILoyaltyTransaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            return ((global::IO.Prisavio.Client.Transaction.IProcessingAction?) __this).ProcessingUpdates;
+            return ((global::IO.Prisavio.Client.IProcessingAction?) __this).ProcessingUpdates;
         }
 #pragma warning restore 0169
 
@@ -288,7 +288,7 @@ namespace IO.Prisavio.Client.Transaction {
             var manager = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IManager> (native_manager, JniHandleOwnership.DoNotTransfer)!;
             var request = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (native_request, JniHandleOwnership.DoNotTransfer)!;
             var failure = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IFailure> (native_failure, JniHandleOwnership.DoNotTransfer)!;
-            ((global::IO.Prisavio.Client.Transaction.IFailureHandler?) __this).OnFailure (manager, request, failure);
+            ((global::IO.Prisavio.Client.IFailureHandler?) __this).OnFailure (manager, request, failure);
         }
 #pragma warning restore 0169
 

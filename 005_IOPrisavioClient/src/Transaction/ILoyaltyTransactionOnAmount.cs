@@ -6,7 +6,7 @@ using System;
 namespace IO.Prisavio.Client.Transaction {
     // Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='LoyaltyTransactionOnAmount']"
     [global::Android.Runtime.Register ("io/prisavio/client/transaction/LoyaltyTransactionOnAmount", DoNotGenerateAcw = true)]
-    public interface ILoyaltyTransactionOnAmount : global::IO.Prisavio.Client.Transaction.IActionAwaitingCallbackMethod, global::IO.Prisavio.Client.Transaction.ICallbackMethod {
+    public interface ILoyaltyTransactionOnAmount : global::IO.Prisavio.Client.IActionAwaitingCallbackMethod, global::IO.Prisavio.Client.ICallbackMethod {
         // Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='LoyaltyTransactionOnAmount']/method[@name='onAmount' and count(parameter)=3 and parameter[1][@type='io.prisavio.client.Request'] and parameter[2][@type='io.prisavio.client.domain.LoyaltyToken'] and parameter[3][@type='io.prisavio.client.Action.Callback']]"
         [Register ("onAmount", "(Lio/prisavio/client/Request;Lio/prisavio/client/domain/LoyaltyToken;Lio/prisavio/client/Action$Callback;)V", "GetOnAmount_Lio_prisavio_client_Request_Lio_prisavio_client_domain_LoyaltyToken_Lio_prisavio_client_Action_Callback_Handler")]
         void OnAmount (global::IO.Prisavio.Client.IRequest request, global::IO.Prisavio.Client.Domain.ILoyaltyToken loyaltyToken, global::IO.Prisavio.Client.IActionCallback callback);

@@ -81,7 +81,7 @@ namespace IO.Prisavio.Client.Transaction {
 		/// </summary>
 		static bool n_GetEarlyResult (IntPtr jnienv, IntPtr native__this)
 		{
-			global::IO.Prisavio.Client.Transaction.IMustRemainInBackground __this = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.IProcessPendingTransaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::IO.Prisavio.Client.IMustRemainInBackground __this = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.IProcessPendingTransaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.EarlyResult;
 		}
 #pragma warning restore 0169
@@ -109,7 +109,7 @@ namespace IO.Prisavio.Client.Transaction {
 
 		static bool n_GetProcessingUpdates (IntPtr jnienv, IntPtr native__this)
 		{
-			global::IO.Prisavio.Client.Transaction.IProcessingAction __this = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.IProcessPendingTransaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::IO.Prisavio.Client.IProcessingAction __this = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.IProcessPendingTransaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ProcessingUpdates;
 		}
 #pragma warning restore 0169

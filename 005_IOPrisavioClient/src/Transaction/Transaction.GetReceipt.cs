@@ -286,7 +286,7 @@ namespace IO.Prisavio.Client.Transaction
 	}
 
 	[Register ("io/prisavio/client/transaction/GetReceipt$Caller", DoNotGenerateAcw=true)]
-	public sealed class GetReceiptCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Transaction.IActionCaller
+	public sealed class GetReceiptCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller
 	{
 
 		internal static IntPtr java_class_handle;

@@ -312,8 +312,8 @@ namespace ZalvaVik.API.Http
                     {
                         return new AuthenticationHeaderValue("Bearer", SettingsModel.NavToken);
                     }
-                case NavProductType.Business_Central_OnPrem:
-                case NavProductType.Navision_OnPrem:
+                case NavProductType.Buisness_Central_OnPrem:
+                case NavProductType.Dynamics_Nav:
                     {
                         var authenticationString = $"{SettingsModel.NavUsername}:{SettingsModel.NavPassword}";
                         // ASCII encoding turns non-ASCII characters in the user name or password

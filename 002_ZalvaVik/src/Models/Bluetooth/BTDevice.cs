@@ -1,4 +1,4 @@
-using Plugin.Bluetooth.Abstractions;
+using CyvaNo.Abstractions.Connectivity.Bluetooth;
 using System;
 using System.Collections.Generic;
 

@@ -109,7 +109,7 @@ namespace ZalvaVik.ViewModels.Settings
             // Either opens the company list on top of this page or pops back to the page that
             // opened it.
             if (_doCompanyAfterSelection)
-                _navigation.PushAsync(new CompanyListPage(isClickable: true));
+                _navigation.PushAsync(new CompanyListPage(isSetupFlow: true));
             else
                 _navigation.PopAsync();
         }

@@ -68,7 +68,7 @@ namespace ZalvaVik.ViewModels.Settings
             // On failure the alert shows the result's Error text.
             var message = resultBlobUploader.Match(
                 success: _ => "Log was uploaded!",
-                error: err => resultBlobUploader.Error
+                failure: err => resultBlobUploader.Error
             );
 
             await UserDialogs.Instance.AlertAsync(message);

@@ -27,7 +27,7 @@ using ZalvaVik.API.NFC;
 using System.Collections.Generic;
 using ZalvaVik.API.Scanners;
 using Essentials = Xamarin.Essentials.DeviceInfo;
-using ZalvaVik.Models.Scanners.SettingsEnum;
+using static ZalvaVik.Models.Scanners.SettingsEnum;
 using FreshMvvm;
 using ZalvaVik.Models.Scanners.Zebra.Barcode;
 using ZalvaVik.API.Scanners.Zebra.Barcode;
@@ -692,7 +692,7 @@ namespace ZalvaVik.Views.POS
         {
             // Zebra scanning only works through the SDK input type. Any other input type shows an
             // error and leaves the page.
-            if (vm.ScannerInputType == ScannerInputTypeEnum.SDK)
+            if (vm.ScannerInputType == ScannerInputTypeEnum.Barcode)
             {
                 SdkHandler sdkHandler = SdkHandler.GetInstance();
                 sdkHandler.ScannerManager.BarcodeData += new BarcodeDataEventHandler(OnScannerBarcodeScan);
@@ -707,7 +707,7 @@ namespace ZalvaVik.Views.POS
 
         void ZebraCleanup()
         {
-            if (vm.ScannerInputType == ScannerInputTypeEnum.SDK)
+            if (vm.ScannerInputType == ScannerInputTypeEnum.Barcode)
             {
                 // Removing a new delegate works because delegates compare equal when they have the
                 // same target and method.

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ZalvaVik.Views.Settings
 {
-  [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class ScannersPage: ContentPage
   {
   }

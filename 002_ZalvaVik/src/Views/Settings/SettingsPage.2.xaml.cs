@@ -5,24 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace ZalvaVik.Views.Settings
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsPage : ContentPage
     {
-        public SettingsPage()
-        {
-            InitializeComponent();
-        }
-
-        void AdyenSetupClicked_Clicked(object sender, EventArgs e)
-        {
-            
-        }
-
-        void LoggingSetup_Clicked(object sender, EventArgs e)
-        {
-            
-        }
-
         /// <summary>
         /// Builds the page in code; every binding path resolves against the BindingContext assigned
         /// later. Rows 0 to 5 of the seven auto rows are filled.

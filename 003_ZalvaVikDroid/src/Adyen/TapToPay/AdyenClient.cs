@@ -74,23 +74,23 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
         {
             switch(request.RequestType)
             {
-                case AdyenRequestType.IS_BOARDED:
+                case AdyenRequestType.IsBoarded:
                     return await DependencyService.Get<IAdyenBoardingService>().IsBoarded(request);
-                case AdyenRequestType.BOARD:
+                case AdyenRequestType.BoardWithToken:
                     return await DependencyService.Get<IAdyenBoardingService>().Board(request);
                 
-                case AdyenRequestType.ADD_DEVICE:
+                case AdyenRequestType.TerminalApiRequest:
                     switch(request.IntegrationType)
                     {
                         case AdyenIntegrationType.TapToPay:
                             return await DependencyService.Get<IAdyenTerminalApiService>().TerminalApiRequest_TapToPay(request);
-                        case AdyenIntegrationType.TerminalApi:
+                        case AdyenIntegrationType.LocalTerminal:
                             return await DependencyService.Get<IAdyenTerminalApiService>().TerminalApiRequest_LocalTerminal(request);
                         default:
                             throw new ArgumentException("This is a programming error, the type of Adyen payment integration is not valid!");
                     }
 
-                case AdyenRequestType.ABORT:
+                case AdyenRequestType.Abort:
                     // Abort any already ongoing transactions.
                     if (IntentTaskSrc != null && !IntentTaskSrc.Task.IsCompleted)
                     {
@@ -104,17 +104,17 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
                     return new AdyenProtocolResponse()
                     {
                         Success = true,
-                        ResponseType = AdyenRequestType.ABORT,
+                        ResponseType = AdyenRequestType.Abort,
                     };
                 
-                case AdyenRequestType.RESUME_SALE:
+                case AdyenRequestType.CachedLookup:
                     // Not awaited; the lookup returns its response synchronously.
                     return DependencyService.Get<IAdyenTerminalApiService>().CachedLookup_TapToPay(request);
                 default:
                     return new AdyenProtocolResponse()
                     {
                         Success = false,
-                        ResponseType = AdyenRequestType.ABORT,
+                        ResponseType = AdyenRequestType.Abort,
                         Error = $"The operation '{request.RequestType}' is not defined."
                     };
             }

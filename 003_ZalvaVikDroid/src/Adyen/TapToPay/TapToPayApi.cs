@@ -38,7 +38,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
                 return new AdyenProtocolResponse()
                 {
                     Success = true,
-                    ResponseType = AdyenRequestType.BOARDING_REQUEST,
+                    ResponseType = AdyenRequestType.IsBoarded,
                     IsBoardedResponse = new BoardedResponse() { Boarded = SettingsModel.AdyenTTPIsBoarded, InstallationId = SettingsModel.AdyenTTPInstallationId }
                 };
             }
@@ -51,7 +51,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             var result = await AdyenClient.SendIntentAsync(Android.Net.Uri.Parse(url));
             if (!result.IsOk)
             {
-                return new AdyenProtocolResponse() { Success = false, ResponseType = AdyenRequestType.BOARDING_REQUEST, Error = result.Error };
+                return new AdyenProtocolResponse() { Success = false, ResponseType = AdyenRequestType.IsBoarded, Error = result.Error };
             }
 
             var boardingResponse = result.Value;
@@ -61,7 +61,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             if (!boardingResponse.Data.PathSegments[1].Equals("isboarded"))
             {
                 Log.Logger.Error("[Adyen.BoardingApi] Expected 'isboarded' as part of uri path but had {path}.", boardingResponse.Data.Path);
-                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.BOARDING_REQUEST, Error = "Unknown error!", Success = false };
+                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.IsBoarded, Error = "Unknown error!", Success = false };
             }
 
             var error = boardingResponse.Data.GetQueryParameter("error");
@@ -92,7 +92,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             {
                 Success = true,
                 IsBoardedResponse = boardedResponse,
-                ResponseType = AdyenRequestType.BOARDING_REQUEST,
+                ResponseType = AdyenRequestType.IsBoarded,
             };
         }
 
@@ -110,14 +110,14 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             var result = await AdyenClient.SendIntentAsync(uri);
             if (!result.IsOk)
             {
-                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.BOARDING_RESPONSE, Error = result.Error, Success = false };
+                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.BoardWithToken, Error = result.Error, Success = false };
             }
 
             var boardingResponse = result.Value;
             if (!boardingResponse.Data.PathSegments[1].Equals("boarded"))
             {
                 Log.Logger.Error("[Adyen.BoardingApi] Expected 'boarded' as part of uri path but had {path}.", boardingResponse.Data.Path);
-                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.BOARDING_RESPONSE, Error = "Programming Error!", Success = false };
+                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.BoardWithToken, Error = "Programming Error!", Success = false };
             }
 
             var errorParam = boardingResponse.Data.GetQueryParameter("error");
@@ -136,7 +136,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             SettingsModel.AdyenTTPInstallationId = boardedResponse.InstallationId;
             SettingsModel.AdyenTTPIsBoarded = boardedResponse.Boarded;
 
-            return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.BOARDING_RESPONSE, Success = true, BoardedResponse = boardedResponse };
+            return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.BoardWithToken, Success = true, BoardedResponse = boardedResponse };
         }
     }
 
@@ -221,18 +221,18 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
                 var response = ParseIntent(intent, encDetails);
                 if (response.Success)
                 {
-                    response.ResponseType = AdyenRequestType.CACHED_LOOKUP;
+                    response.ResponseType = AdyenRequestType.CachedLookup;
                     response.FoundCachedResponse = true;
                     return response;
                 }
 
                 // A cached reply that fails to decode is returned with its error and the
                 // CACHED_LOOKUP type, but FoundCachedResponse stays false.
-                response.ResponseType = AdyenRequestType.CACHED_LOOKUP;
+                response.ResponseType = AdyenRequestType.CachedLookup;
                 return response;
             }
 
-            return new AdyenProtocolResponse() { Success = true, ResponseType = AdyenRequestType.CACHED_LOOKUP, FoundCachedResponse = false };
+            return new AdyenProtocolResponse() { Success = true, ResponseType = AdyenRequestType.CachedLookup, FoundCachedResponse = false };
         }
 
         /*
@@ -359,7 +359,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             return new AdyenProtocolResponse()
             {
                 Success = true,
-                ResponseType = AdyenRequestType.TERMINAL_API,
+                ResponseType = AdyenRequestType.TerminalApiRequest,
                 TerminalApiResponse = wrappedResponse
             };
         }
@@ -370,7 +370,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             if (!intent.Data.PathSegments[1].Equals("terminalapirequest"))
             {
                 Log.Error("[Adyen.TerminalApi] Expected 'terminalapirequest' as part of uri path but had {path}.", intent.Data.Path);
-                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.TERMINAL_API, Error = "Unknown error!", Success = false };
+                return new AdyenProtocolResponse() { ResponseType = AdyenRequestType.TerminalApiRequest, Error = "Unknown error!", Success = false };
             }
 
             //try to parse data
@@ -379,7 +379,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             if (!string.IsNullOrEmpty(errorParam))
             {
                 Log.Verbose("[Adyen.TerminalApi] Error from Intent: {Err}", errorParam);
-                return new AdyenProtocolResponse() { Success = false, ResponseType = AdyenRequestType.TERMINAL_API, Error = errorParam };
+                return new AdyenProtocolResponse() { Success = false, ResponseType = AdyenRequestType.TerminalApiRequest, Error = errorParam };
             }
 
             // Anything after the first '=' is dropped, then padding is added back from the length,
@@ -402,7 +402,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             return new AdyenProtocolResponse()
             {
                 Success = true,
-                ResponseType = AdyenRequestType.TERMINAL_API,
+                ResponseType = AdyenRequestType.TerminalApiRequest,
                 TerminalApiResponse = JsonSerializer.Deserialize<dynamic>(getResponsePlainText, NpTerminalApiHelper.JsonSerializerOptions),
             };
         }

@@ -1,6 +1,5 @@
 using Android.Runtime;
 using IO.Prisavio.Client;
-using IO.Prisavio.Client.Activity.Result;
 using IO.Prisavio.Client.Config;
 using IO.Prisavio.Client.Domain;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
-using IO.Prisavio.Client.Action;
 using Java.Lang;
 
 namespace IO.Prisavio.Client.Config.Action

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using IO.Prisavio.Client.Domain;
-using IO.Prisavio.Client.Action;
 using Android.Util;
 
 namespace IO.Prisavio.Client.Config.Action

@@ -4,8 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using IO.Prisavio.Client;
 using IO.Prisavio.Client.Domain;
 using IO.Prisavio.Client.Transaction.Action;
-using IO.Prisavio.Client.Transaction.Detail;
-using IO.Prisavio.Client.Transaction.Param;
 
 namespace IO.Prisavio.Client.Transaction.Action
 {

@@ -4,8 +4,6 @@ using Android.Runtime;
 using IO.Prisavio.Client;
 using IO.Prisavio.Client.Domain;
 using IO.Prisavio.Client.Transaction.Action;
-using IO.Prisavio.Client.Transaction.Detail;
-using IO.Prisavio.Client.Transaction.Param;
 using Java.Text;
 using Java.Lang;
 using Java.Util;

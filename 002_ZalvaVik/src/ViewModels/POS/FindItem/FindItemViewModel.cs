@@ -18,6 +18,7 @@ namespace ZalvaVik.ViewModels.POS.FindItem
     using System.Threading.Tasks;
     using Xamarin.Forms;
     using Scandit.DataCapture.Core.Capture.Feedback.Unified;
+    using Brush = Scandit.DataCapture.Core.UI.Style.Unified.Brush;
 
     /// <summary>
     /// Drives the find-item camera screen: tracks every barcode in view, gives each tracked

@@ -25,7 +25,7 @@ namespace ZalvaVik.Views.Settings.Zebra.Barcode.Connect
 
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)
         {
-            var entry = (Entry)sender;
+            var entry = (Xamarin.Forms.Entry)sender;
             var cursorPos = entry.CursorPosition;
             var vm = (ViewModels.Settings.Zebra.Barcode.ConnectNewScannerViewModel)BindingContext;
             // Writing Text back raises TextChanged again, so the handler runs a second time on its

@@ -1,0 +1,186 @@
+using System;
+
+namespace IO.Prisavio.Client.Domain {
+
+	/// <summary>
+	/// The JNI field and method id caches that the pieces of Country use; each is filled on first use.
+	/// </summary>
+	public sealed partial class Country {
+
+		// Used by Country.cs.
+		static IntPtr BosniaAndHerzegovina_jfieldId;
+		static IntPtr Botswana_jfieldId;
+		static IntPtr BouvetIsland_jfieldId;
+		static IntPtr Brazil_jfieldId;
+		static IntPtr BritishIndianOceanTerritory_jfieldId;
+		static IntPtr Brunei_jfieldId;
+		static IntPtr Bulgaria_jfieldId;
+		static IntPtr BurkinaFaso_jfieldId;
+		static IntPtr Burundi_jfieldId;
+		static IntPtr CaboVerde_jfieldId;
+		static IntPtr Cambodia_jfieldId;
+		static IntPtr Cameroon_jfieldId;
+		static IntPtr Canada_jfieldId;
+		static IntPtr CaymanIslands_jfieldId;
+		static IntPtr CentralAfricanRepublic_jfieldId;
+		static IntPtr Chad_jfieldId;
+		static IntPtr Chile_jfieldId;
+		static IntPtr China_jfieldId;
+		static IntPtr ChristmasIsland_jfieldId;
+		static IntPtr CocosIslands_jfieldId;
+		static IntPtr Colombia_jfieldId;
+		static IntPtr Comoros_jfieldId;
+		static IntPtr Congo_jfieldId;
+		static IntPtr CookIslands_jfieldId;
+		static IntPtr CostaRica_jfieldId;
+		static IntPtr Croatia_jfieldId;
+		static IntPtr Cuba_jfieldId;
+		static IntPtr Curacao_jfieldId;
+		static IntPtr Cyprus_jfieldId;
+		static IntPtr Czechia_jfieldId;
+		static IntPtr DemocraticRepublicOfCongo_jfieldId;
+		static IntPtr Denmark_jfieldId;
+		static IntPtr Djibouti_jfieldId;
+		static IntPtr Dominica_jfieldId;
+		static IntPtr DominicanRepublic_jfieldId;
+		static IntPtr Ecuador_jfieldId;
+		static IntPtr Egypt_jfieldId;
+		static IntPtr ElSalvador_jfieldId;
+		static IntPtr EquatorialGuinea_jfieldId;
+		static IntPtr Eritrea_jfieldId;
+		static IntPtr Estonia_jfieldId;
+		static IntPtr Eswatini_jfieldId;
+		static IntPtr Ethiopia_jfieldId;
+		static IntPtr FalklandIslands_jfieldId;
+		static IntPtr FaroeIslands_jfieldId;
+		static IntPtr Fiji_jfieldId;
+		static IntPtr Finland_jfieldId;
+		static IntPtr France_jfieldId;
+		static IntPtr FrenchGuiana_jfieldId;
+		static IntPtr FrenchPolynesia_jfieldId;
+		static IntPtr FrenchSouthernTerritories_jfieldId;
+		static IntPtr Gabon_jfieldId;
+		static IntPtr Gambia_jfieldId;
+		static IntPtr Georgia_jfieldId;
+		static IntPtr Germany_jfieldId;
+
+		// Used by Java.Prisavio.DomainJ__Country.cs.
+		static IntPtr Ghana_jfieldId;
+		static IntPtr Gibraltar_jfieldId;
+		static IntPtr Greece_jfieldId;
+		static IntPtr Greenland_jfieldId;
+		static IntPtr Grenada_jfieldId;
+		static IntPtr Guadeloupe_jfieldId;
+		static IntPtr Guam_jfieldId;
+		static IntPtr Guatemala_jfieldId;
+		static IntPtr Guernsey_jfieldId;
+		static IntPtr Guinea_jfieldId;
+		static IntPtr GuineaBissau_jfieldId;
+		static IntPtr Guyana_jfieldId;
+		static IntPtr Haiti_jfieldId;
+		static IntPtr HeardIslandAndMcDonaldIslands_jfieldId;
+		static IntPtr HolySee_jfieldId;
+		static IntPtr Honduras_jfieldId;
+		static IntPtr HongKong_jfieldId;
+		static IntPtr Hungary_jfieldId;
+		static IntPtr Iceland_jfieldId;
+		static IntPtr India_jfieldId;
+		static IntPtr Indonesia_jfieldId;
+		static IntPtr Iran_jfieldId;
+		static IntPtr Iraq_jfieldId;
+		static IntPtr Ireland_jfieldId;
+		static IntPtr IsleOfMan_jfieldId;
+		static IntPtr Israel_jfieldId;
+		static IntPtr Italy_jfieldId;
+		static IntPtr IvoryCoast_jfieldId;
+		static IntPtr Jamaica_jfieldId;
+		static IntPtr Japan_jfieldId;
+		static IntPtr Jersey_jfieldId;
+		static IntPtr Jordan_jfieldId;
+		static IntPtr Kazakhstan_jfieldId;
+		static IntPtr Kenya_jfieldId;
+		static IntPtr Kiribati_jfieldId;
+		static IntPtr Korea_jfieldId;
+		static IntPtr Kuwait_jfieldId;
+		static IntPtr Kyrgyzstan_jfieldId;
+		static IntPtr Laos_jfieldId;
+		static IntPtr Latvia_jfieldId;
+		static IntPtr Lebanon_jfieldId;
+		static IntPtr Lesotho_jfieldId;
+		static IntPtr Liberia_jfieldId;
+		static IntPtr Libya_jfieldId;
+		static IntPtr Liechtenstein_jfieldId;
+		static IntPtr Lithuania_jfieldId;
+		static IntPtr Luxembourg_jfieldId;
+		static IntPtr Macao_jfieldId;
+		static IntPtr Madagascar_jfieldId;
+		static IntPtr Malawi_jfieldId;
+		static IntPtr Malaysia_jfieldId;
+		static IntPtr Maldives_jfieldId;
+		static IntPtr Mali_jfieldId;
+		static IntPtr Malta_jfieldId;
+		static IntPtr MarshallIslands_jfieldId;
+		static IntPtr Martinique_jfieldId;
+
+		// Used by IO.Prisavio.Client.Domain.Country.2.cs.
+		static IntPtr id_ctor_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_ILjava_lang_String_ZarrayLjava_lang_String_ILkotlin_jvm_internal_DefaultConstructorMarker_;
+		static IntPtr id_ctor_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_arrayLjava_lang_String_ILkotlin_jvm_internal_DefaultConstructorMarker_;
+		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_ZarrayLjava_lang_String_ZarrayLjava_lang_String_;
+		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_I;
+		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_arrayLjava_lang_String_;
+		static IntPtr UnitedStatesMinorOutlyingIslands_jfieldId;
+		static IntPtr UnitedStatesOfAmerica_jfieldId;
+		static IntPtr Uruguay_jfieldId;
+		static IntPtr y_jfieldId;
+		static IntPtr Uzbekistan_jfieldId;
+		static IntPtr v_jfieldId;
+		static IntPtr Vanuatu_jfieldId;
+		static IntPtr Venezuela_jfieldId;
+		static IntPtr Vietnam_jfieldId;
+		static IntPtr VirginIslandsGB_jfieldId;
+		static IntPtr VirginIslandsUS_jfieldId;
+		static IntPtr w_jfieldId;
+		static IntPtr WallisAndFutuna_jfieldId;
+		static IntPtr WesternSahara_jfieldId;
+		static IntPtr x_jfieldId;
+		static IntPtr Yemen_jfieldId;
+		static IntPtr z_jfieldId;
+		static IntPtr Zambia_jfieldId;
+		static IntPtr Zimbabwe_jfieldId;
+		static IntPtr java_class_handle;
+
+		// Used by Country.3.cs.
+		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_arrayLjava_lang_String_Ljava_lang_String_arrayLjava_lang_String_;
+		static IntPtr id_getAlpha2;
+		static IntPtr id_getAlpha3;
+		static IntPtr id_getIndependent;
+		static IntPtr id_getLanguage;
+		static IntPtr id_getNumeric;
+		static IntPtr id_amountOf_J;
+		static IntPtr id_contains_Ljava_lang_String_;
+		static IntPtr id_countries_Ljava_lang_Object_;
+		static IntPtr id_currency;
+		static IntPtr id_defaultCountry;
+		static IntPtr id_defaultCountry_Ljava_lang_Object_;
+		static IntPtr id_forDisplayCountry_Lio_prisavio_client_domain_Country_;
+		static IntPtr id_forDisplayCountry_Ljava_util_Locale_;
+		static IntPtr id_forDisplayCurrency_Lio_prisavio_client_domain_Country_;
+		static IntPtr id_forDisplayCurrency_Ljava_util_Locale_;
+		static IntPtr id_forDisplayCurrencySymbol_Lio_prisavio_client_domain_Country_;
+		static IntPtr id_forDisplayCurrencySymbol_Ljava_util_Locale_;
+		static IntPtr id_forDisplayLanguage_Lio_prisavio_client_domain_Country_;
+		static IntPtr id_forDisplayLanguage_Ljava_util_Locale_;
+		static IntPtr id_get_I;
+		static IntPtr id_get_Ljava_lang_Object_Lio_prisavio_client_domain_Country_;
+		static IntPtr id_get_Ljava_lang_Object_Lio_prisavio_client_domain_DefaultCountry_;
+		static IntPtr id_get_Ljava_lang_String_;
+		static IntPtr id_getCountry;
+		static IntPtr id_language_Ljava_lang_String_;
+		static IntPtr id_languageTags_Ljava_lang_String_;
+		static IntPtr id_locale;
+		static IntPtr id_locale_Ljava_lang_String_;
+		static IntPtr id_of_I;
+		static IntPtr id_of_Ljava_lang_Object_;
+		static IntPtr id_of_Ljava_lang_Object_Lio_prisavio_client_domain_Country_;
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for Xamarin.Essentials.MainThread: there is no Android looper here, so the action runs inline on the
+// calling thread (a caller that waits on the task from the UI thread cannot deadlock); its exception ends up in the
+// returned task.
+using System;
+using System.Threading.Tasks;
+
+namespace Xamarin.Essentials
+{
+    public static class MainThread
+    {
+        public static Task InvokeOnMainThreadAsync(Action action)
+        {
+            try
+            {
+                action();
+                return Task.CompletedTask;
+            }
+            catch (Exception ex)
+            {
+                return Task.FromException(ex);
+            }
+        }
+    }
+}
