@@ -32,6 +32,9 @@ scan [camera|datawedge|zebra|honeywell|hid] CODE
 nfc TAGID [HEX BYTES]      hold an NFC tag (id in hex, memory from page 4 in hex) to the phone
 js {JSON}                  the web page calls jsBridge.invokeAction(JSON)
 js [OBJECT.]METHOD [ARGS]  the web page calls a method of an object the app added (ARGS: text, or a JSON array)
+pair NAME ADDRESS          pair a Bluetooth device (a printer) with the phone
+attach zebra NAME ID | attach honeywell NAME
+                           bring a Zebra or Honeywell scanner in reach of the phone
 result [KEY VALUE]...      the other app in front returns OK with these extras
 open URI                   open a link (an app link into the app)
 refresh [N]                pull list N (or the first pullable list) to refresh
@@ -59,8 +62,7 @@ quit                       close the app and end";
             }
             if (command == "quit" || command == "help")
                 return message;
-            Settle();
-            var screen = Screen();
+            var screen = SettledScreen();
             return string.IsNullOrEmpty(message) ? screen : message + Environment.NewLine + screen;
         }
 
@@ -91,6 +93,10 @@ quit                       close the app and end";
                     return Nfc(rest);
                 case "js":
                     return Js(rest);
+                case "pair":
+                    return Pair(rest);
+                case "attach":
+                    return Attach(rest);
                 case "result":
                     return Result(rest);
                 case "open":
@@ -345,6 +351,32 @@ quit                       close the app and end";
         }
 
         static string Returned(object value) => value == null ? "undefined" : value is bool b ? (b ? "true" : "false") : value.ToString();
+
+        string Pair(string rest)
+        {
+            var space = rest.LastIndexOf(' ');
+            if (space < 0)
+                return "give the device's name and address";
+            var device = Plugin.Bluetooth.StandIn.BluetoothAdapter.Pair(rest.Substring(0, space).Trim(), rest.Substring(space + 1));
+            return "paired " + device.Name + " (" + device.Address + ")";
+        }
+
+        string Attach(string rest)
+        {
+            var parts = rest.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length >= 3 && parts[0].Equals("zebra", StringComparison.OrdinalIgnoreCase) && int.TryParse(parts[parts.Length - 1], out var id))
+            {
+                var scanner = ZebraBarcodeScannerSDK.ZebraDevice.Attach(string.Join(" ", parts.Skip(1).Take(parts.Length - 2)), id);
+                return "the Zebra scanner " + scanner.Name + " (" + scanner.Id + ") is in reach";
+            }
+            if (parts.Length >= 2 && parts[0].Equals("honeywell", StringComparison.OrdinalIgnoreCase))
+            {
+                var name = string.Join(" ", parts.Skip(1));
+                Honeywell.AIDC.CrossPlatform.HoneywellDevice.Attach(name);
+                return "the Honeywell scanner " + name + " is in reach";
+            }
+            return "attach zebra NAME ID | attach honeywell NAME";
+        }
 
         string Result(string rest)
         {

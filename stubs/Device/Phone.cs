@@ -126,8 +126,7 @@ namespace ZalvaVik.Device
                 activity.PerformStart();
                 activity.PerformResume();
             });
-            Settle();
-            return Screen();
+            return SettledScreen();
         }
 
         /// <summary>
@@ -241,6 +240,18 @@ namespace ZalvaVik.Device
                     return false;
                 Thread.Sleep(100);
             }
+        }
+
+        /// <summary>
+        /// The screen once the app has settled. Reading the screen makes the renderers of new controls (a web view
+        /// starts loading its page then), so it settles again after a first read.
+        /// </summary>
+        string SettledScreen()
+        {
+            Settle();
+            Screen();
+            Settle();
+            return Screen();
         }
 
         /// <summary>

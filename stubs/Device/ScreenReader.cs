@@ -229,7 +229,7 @@ namespace ZalvaVik.Device
             if (tappable.Count > 0)
             {
                 var texts = Texts(view).ToList();
-                Add("tap", texts.Count > 0 ? string.Join("  ", texts) : "(" + view.GetType().Name + ")", view, tap: () => SendTapped(view, tappable));
+                Add("tap", texts.Count > 0 ? string.Join("  ", texts) : "(" + Describe(view) + ")", view, tap: () => SendTapped(view, tappable));
                 insideTappable = true;
             }
 
@@ -237,6 +237,22 @@ namespace ZalvaVik.Device
             FindCaptions(children);
             foreach (var child in children)
                 View(child, insideTappable);
+        }
+
+        /// <summary>
+        /// What a tappable view without text shows: an image names its file or icon.
+        /// </summary>
+        static string Describe(View view)
+        {
+            switch ((view as Image)?.Source)
+            {
+                case FileImageSource file:
+                    return "image " + file.File;
+                case FontImageSource font:
+                    return "icon";
+                default:
+                    return view.GetType().Name;
+            }
         }
 
         static List<View> Children(View view)

@@ -293,6 +293,7 @@ namespace Xamarin.Forms.Platform.Android
 					((IsolatedStorageFile) store).Move (temp, PropertyStoreFile);
 				} catch (Exception e) {
 					Log.Warning ("Xamarin.Forms PropertyStore", $"Exception while writing Application properties: {e}");
+					((IsolatedStorageFile) store).Delete (temp);
 				}
 			});
 		}
@@ -330,5 +331,7 @@ namespace Xamarin.Forms.Platform.Android
 			Task.FromResult<Stream> (new FileStream (PathOf (path), mode, access, share));
 
 		public void Move (string from, string to) => File.Move (PathOf (from), PathOf (to), true);
+
+		public void Delete (string path) => File.Delete (PathOf (path));
 	}
 }

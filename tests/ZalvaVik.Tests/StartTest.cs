@@ -23,6 +23,10 @@ namespace ZalvaVik.Tests
             {
                 var screen = phone.Start();
 
+                // The first start asks for the app's runtime permissions, one dialog after the other.
+                while (phone.WaitFor(s => s.Contains("--- permission:"), TimeSpan.FromSeconds(3)))
+                    screen = phone.Execute("answer allow");
+
                 Assert.Contains("=== MainPage ===", screen);
                 Assert.Contains("button: POS", screen);
                 Assert.Contains("button: SETUP", screen);

@@ -37,7 +37,8 @@ namespace Android.StandIn
 		public static string PackageName { get; private set; }
 
 		/// <summary>
-		/// The app's versionName: the manifest's, else the informational version of <see cref="AppAssembly"/>.
+		/// The app's versionName: the manifest's, else the informational version of <see cref="AppAssembly"/> (without
+		/// its build metadata).
 		/// </summary>
 		public static string VersionName { get; private set; }
 
@@ -51,7 +52,7 @@ namespace Android.StandIn
 				manifest = stream == null ? null : XDocument.Load (stream).Root;
 			PackageName = (string) manifest?.Attribute ("package") ?? appAssembly.GetName ().Name.ToLowerInvariant ();
 			VersionName = (string) manifest?.Attribute (android + "versionName")
-				?? appAssembly.GetCustomAttribute<AssemblyInformationalVersionAttribute> ()?.InformationalVersion
+				?? appAssembly.GetCustomAttribute<AssemblyInformationalVersionAttribute> ()?.InformationalVersion?.Split ('+') [0]
 				?? appAssembly.GetName ().Version?.ToString ();
 		}
 
