@@ -25,7 +25,7 @@ namespace ZalvaVik.Device
 type N TEXT                type TEXT into entry N (then Done)
 pick N ITEM                choose ITEM (text or number) in picker N
 toggle N                   flip switch or check box N
-back                       the back key (closes a dialog, another app, the camera, a popup, then the page)
+back                       the back key (closes another app, a dialog, the camera, a popup, then the page)
 answer TEXT                answer the dialog on top (allow/deny, a button's text, a prompt's text, cancel)
 scan [camera|datawedge|zebra|honeywell|hid] CODE
                            scan CODE with the scanner the app listens to (or the one named)
@@ -37,6 +37,8 @@ attach zebra NAME ID | attach honeywell NAME
                            bring a Zebra or Honeywell scanner in reach of the phone
 result [KEY VALUE]...      the other app in front returns OK with these extras
 open URI                   open a link (an app link into the app)
+uninstall PACKAGE | install PACKAGE
+                           remove another app from the phone (the app can't start it), or put it back
 refresh [N]                pull list N (or the first pullable list) to refresh
 wait [SECONDS]             let time pass, then show the screen
 show                       show the screen
@@ -101,6 +103,10 @@ quit                       close the app and end";
                     return Result(rest);
                 case "open":
                     return Open(rest);
+                case "uninstall":
+                    return Install(rest, false);
+                case "install":
+                    return Install(rest, true);
                 case "refresh":
                     return Refresh(rest);
                 case "wait":
@@ -168,11 +174,12 @@ quit                       close the app and end";
 
         string Back()
         {
+            // Another app in front takes the key before the app's own dialogs behind it.
+            if (TopOtherApp != null)
+                return CloseOtherApp(Android.App.Result.Canceled, null);
             var top = OpenDialogs().LastOrDefault();
             if (top != null)
                 return Do(top.Dismiss);
-            if (TopOtherApp != null)
-                return CloseOtherApp(Android.App.Result.Canceled, null);
             var camera = ZXing.Mobile.StandIn.BarcodeCamera.Current;
             if (camera != null)
             {

@@ -91,6 +91,11 @@ namespace ZalvaVik.Device
             Directory.CreateDirectory(DataDirectory);
             Xamarin.Essentials.StandIn.DeviceStorage.DataDirectory = DataDirectory;
             AndroidSystem.DataDirectory = DataDirectory;
+            // Environment.SpecialFolder.LocalApplicationData: on the phone (Xamarin.Android) it is files/.local/share in
+            // the app's data folder; .NET on Linux takes it from $XDG_DATA_HOME, and only while the folder exists.
+            var localApplicationData = Path.Combine(DataDirectory, "files", ".local", "share");
+            Directory.CreateDirectory(localApplicationData);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", localApplicationData);
             logcat = new StreamWriter(Path.Combine(DataDirectory, "logcat.txt"), true) { AutoFlush = true };
             Serilog.Sinks.Xamarin.StandIn.Logcat.Writer = logcat;
 
@@ -321,6 +326,7 @@ namespace ZalvaVik.Device
                 DeliverNewIntent(intent);
                 return;
             }
+            CheckInstalled(intent);
             bool first;
             lock (gate)
             {

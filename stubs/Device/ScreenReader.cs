@@ -212,6 +212,12 @@ namespace ZalvaVik.Device
                     if (busy.IsRunning)
                         Line("(busy)");
                     return;
+                case Image picture when tappable.Count == 0 && picture.Source is StreamImageSource made:
+                    // A picture the app made itself (e.g. a barcode for a scanner to read off the screen).
+                    var opened = made.Stream(System.Threading.CancellationToken.None);
+                    using (var stream = opened.Wait(1000) ? opened.Result : null)
+                        Line(stream == null || !stream.CanSeek ? "(picture)" : "(picture, " + stream.Length + " bytes)");
+                    return;
                 case WebView web:
                     WebViewLines(web);
                     return;

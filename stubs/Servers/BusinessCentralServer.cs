@@ -1,7 +1,8 @@
 // Stand-in for the Business Central / NAV SOAP web services the app calls in IxveVex (002
 // API/Http/IxveVex.cs): SystemService "Companies" and the company's "mpos_service" codeunit
 // (GetCompanyInfo, GetBarcodeInventorySmallView, GetBarcodeInventoryLargeView,
-// GetAdyenTapToPayBoardingToken), answered from a BcData set.
+// GetAdyenTapToPayBoardingToken), answered from a BcData set. The web client's sign-in, at the
+// same address, is in BusinessCentralWebClient.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,7 +44,7 @@ namespace ZalvaVik.Servers
     /// against the data set's users (wrong or missing ones: 401); faults come back as SOAP 1.1
     /// faults with status 500, as Business Central sends them.
     /// </summary>
-    public class BusinessCentralServer : LocalHttpServer
+    public partial class BusinessCentralServer : LocalHttpServer
     {
         public const string SystemNamespace = "urn:microsoft-dynamics-schemas/nav/system/";
         public const string CodeunitNamespace = "urn:microsoft-dynamics-schemas/codeunit/mpos_service";
@@ -82,7 +83,7 @@ namespace ZalvaVik.Servers
 
         /// <summary>
         /// http://127.0.0.1:port/{ServerInstance}/ — the app's "URL" (NavUrl), the base of the web
-        /// client URL the app builds; this stand-in serves no web client.
+        /// client URL the app builds; the web client's sign-in is in BusinessCentralWebClient.cs.
         /// </summary>
         public string ClientUrl => $"{BaseUrl}/{Data.ServerInstance}/";
 
@@ -91,6 +92,12 @@ namespace ZalvaVik.Servers
         protected override async Task HandleAsync(HttpListenerContext context)
         {
             var request = context.Request;
+            if (IsWebClientPath(request.Url.AbsolutePath))
+            {
+                await ServeWebClientAsync(context).ConfigureAwait(false);
+                return;
+            }
+
             var body = Encoding.UTF8.GetString(await ReadBodyAsync(request).ConfigureAwait(false));
             var record = new BcRequest
             {

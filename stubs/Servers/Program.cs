@@ -122,7 +122,7 @@ Stop with Ctrl+C or by typing quit.";
                             servers.Add(terminal);
                             Console.WriteLine();
                             Console.WriteLine($"Adyen payment terminal: {terminal.NexoUrl}  POIID {terminal.Data.POIID}");
-                            Console.WriteLine($"  Adyen Setup: Local terminal, \"Use this device\" off, URL (AdyenLocalTerminalUrl): {terminal.NexoUrl}");
+                            Console.WriteLine($"  The page's AdyenProtocol request (IntegrationType LocalTerminal) names it: \"LocalTerminalIpAddress\":\"{terminal.NexoUrl}\"");
                             Console.WriteLine($"  Key: KeyIdentifier {terminal.Data.KeyIdentifier}, KeyVersion {terminal.Data.KeyVersion}, passphrase {terminal.Data.Passphrase}");
                             Console.WriteLine($"  Declined amounts: {string.Join(", ", terminal.Data.DeclinedAmounts.Select(r => $"{r.From}-{r.To} ({r.Reason})"))}");
                             break;

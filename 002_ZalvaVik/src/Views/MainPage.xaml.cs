@@ -208,22 +208,22 @@ namespace ZalvaVik.Views
         private void SetDefaultSTCMode()
         {
             // Same first-run-only rule for the scanner protocol: classic SSI Bluetooth on Android
-            // and SSI over Bluetooth LE elsewhere. The stored value is the BluetoothProtocol enum
-            // itself, not a string.
+            // and SSI over Bluetooth LE elsewhere. The protocol is stored by its enum name, as
+            // Properties can only save primitive types and an enum would stop the whole save.
             if (!Application.Current.Properties.ContainsKey("ComProtocol"))
             {
                 if (Device.RuntimePlatform == Device.Android)
                 {
                     if (!Application.Current.Properties.ContainsKey("ComProtocol"))
                     {
-                        Application.Current.Properties["ComProtocol"] = BluetoothProtocol.SSIBluetooth;
+                        Application.Current.Properties["ComProtocol"] = BluetoothProtocol.SSIBluetooth.ToString();
                     }
                 }
                 else
                 {
                     if (!Application.Current.Properties.ContainsKey("ComProtocol"))
                     {
-                        Application.Current.Properties["ComProtocol"] = BluetoothProtocol.SSIBluetoothLE;
+                        Application.Current.Properties["ComProtocol"] = BluetoothProtocol.SSIBluetoothLE.ToString();
                     }
                 }
             }

@@ -79,6 +79,7 @@ namespace ZalvaVik.ViewModels.Settings
                             ZebraSettingsIsVisible = false;
                             HoneywellSettingsIsVisible = true;
                             HIDSettingsIsVisible = false;
+                            ConnectHoneywellReader();
                             break;
                         case SettingsEnum.ScannerTypeEnum.ZebraDataWedge:
                             if (DeviceInfo.Platform == DevicePlatform.iOS)
@@ -167,6 +168,17 @@ namespace ZalvaVik.ViewModels.Settings
                 UserDialogs.Instance.Alert(ex.Message, "Honeywell Error");
             }
         }
+
+        /// <summary>
+        /// Creates the shared reader of the internal Honeywell scanner, which the symbology
+        /// settings write to; the settings button is enabled once it exists.
+        /// </summary>
+        private async void ConnectHoneywellReader()
+        {
+            await API.Scanners.Honeywell.Barcode.SdkHandler.GetConnectedReader();
+            NotifyPropertyChanged(nameof(HoneywellScannerConnnected));
+        }
+
         public IList<ScannerInputTypeModel> ScannerInputTypes { get => ScannerInputTypeData.ScannerInputTypes; }
 
         private ScannerInputTypeModel selectedScannerInputType;
@@ -357,6 +369,7 @@ namespace ZalvaVik.ViewModels.Settings
                     ZebraSettingsIsVisible = false;
                     HoneywellSettingsIsVisible = true;
                     HIDSettingsIsVisible = false;
+                    ConnectHoneywellReader();
                     break;
                 case SettingsEnum.ScannerTypeEnum.ZebraDataWedge:
                     CameraSettingsIsVisible = false;
@@ -444,9 +457,9 @@ namespace ZalvaVik.ViewModels.Settings
         }
 
         /// <summary>
-        /// Ids 1 and 2 both open the camera symbology page and Id 3 the Honeywell one; any other Id
-        /// opens nothing. This reads the backing field, which is filled by the getter or setter of
-        /// SelectedScannerType.
+        /// Id 1 opens the camera symbology page, Id 2 the Zebra one and Id 3 the Honeywell one; any
+        /// other Id opens nothing. This reads the backing field, which is filled by the getter or
+        /// setter of SelectedScannerType.
         /// </summary>
         private void SymbologiesSettings()
         {
@@ -456,7 +469,7 @@ namespace ZalvaVik.ViewModels.Settings
             }
             if (selectedScannerType.Id == 2)
             {
-                _navigation.PushAsync(new Views.Settings.Scandit.Settings.SymbologiesSettingsPage());
+                _navigation.PushAsync(new Views.Settings.Zebra.Barcode.SymbologiesSettingsPage());
             }
             if (selectedScannerType.Id == 3)
             {

@@ -317,13 +317,13 @@ namespace ZalvaVik.Views.POS
                     }
                 }
 
-                // A top-level POST request treats any result other than "succes" as an error to
-                // show.
+                // A top-level POST request shows any non-empty result as an error, like the PRINT
+                // requests above.
                 if (string.Equals(_requestMethod, "POST"))
                 {
                     await PrintService.NetworkPrintAsync((result) =>
                     {
-                        if (!result.Equals("succes"))
+                        if (!string.IsNullOrEmpty(result))
                         {
                             Xamarin.Forms.Device.InvokeOnMainThreadAsync(() =>
                                             {

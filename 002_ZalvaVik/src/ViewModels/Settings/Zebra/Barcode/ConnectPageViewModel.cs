@@ -128,8 +128,9 @@ namespace ZalvaVik.ViewModels.Settings.Zebra.Barcode
                 if (Globals.ConnectedScanner == null)
                 {
                     // The connection runs on its own thread and is waited on for at most
-                    // Globals.ScannerConnectionTimeoutMiliSeconds. The continuation's result is
-                    // not used; success is judged by whether a scanner is connected afterwards.
+                    // Globals.ScannerConnectionTimeoutMiliSeconds; then the attempt is interrupted
+                    // (.NET cannot abort a thread). The continuation's result is not used; success
+                    // is judged by whether a scanner is connected afterwards.
                     await Task.Run(() => IsPairing = true).ContinueWith(run =>
                     {
                         Thread connectionThread = new Thread(ConnectScanner);
@@ -142,7 +143,7 @@ namespace ZalvaVik.ViewModels.Settings.Zebra.Barcode
                         }
                         else
                         {
-                            connectionThread.Abort();
+                            connectionThread.Interrupt();
                             IsPairing = false;
 
                             return false;
@@ -171,7 +172,7 @@ namespace ZalvaVik.ViewModels.Settings.Zebra.Barcode
                             }
                             else
                             {
-                                connectionThread.Abort();
+                                connectionThread.Interrupt();
                                 IsPairing = false;
 
                                 return false;

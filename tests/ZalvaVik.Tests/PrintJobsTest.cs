@@ -1,0 +1,274 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Plugin.Bluetooth.StandIn;
+using Xunit;
+using Xunit.Abstractions;
+using ZalvaVik.Device;
+using ZalvaVik.Servers;
+
+namespace ZalvaVik.Tests
+{
+    /// <summary>
+    /// Job 8 (the POS page's print bridge: WIFI, POST, FILE and BLUETOOTH print requests from the web page) and job 12
+    /// (Profile → Connect a printer, then a test print on the chosen Bluetooth printer).
+    /// </summary>
+    public class PrintJobsTest
+    {
+        private static readonly TimeSpan Short = TimeSpan.FromSeconds(5);
+
+        private readonly ITestOutputHelper output;
+
+        public PrintJobsTest(ITestOutputHelper output)
+        {
+            this.output = output;
+        }
+
+        [Theory]
+        [InlineData("PRINT", "WIFI")]
+        [InlineData("PRINT", "POST")]
+        [InlineData("PRINT", "FILE")]
+        [InlineData("POST", null)]
+        public void Job08_PrintFromPosReachesNetworkPrinter(string method, string type)
+        {
+            var data = NewDataFolder();
+            var printer = new NetworkPrinterServer(Path.Combine(data, "printer"));
+            // FILE print always goes to the raw print port 9100; without it free, this case can't run here.
+            int tcpPort = type == "FILE" ? NetworkPrinterServer.RawPrintPort : 0;
+            try
+            {
+                printer.Start(tcpPort);
+            }
+            catch (SocketException)
+            {
+                output.WriteLine($"Port {tcpPort} is in use; the FILE print case is skipped.");
+                return;
+            }
+
+            try
+            {
+                using (var phone = new Phone(data))
+                {
+                    OpenPos(phone);
+
+                    var job = "Receipt " + Guid.NewGuid().ToString("N");
+                    var request = type == "WIFI"
+                        ? $"{{\"RequestMethod\":\"{method}\",\"RequestType\":\"WIFI\",\"BaseAddress\":\"{printer.Address}\",\"Port\":{printer.TcpPort},\"PrintJob\":\"{Base64(job)}\"}}"
+                        : type == "FILE"
+                            ? $"{{\"RequestMethod\":\"{method}\",\"RequestType\":\"FILE\",\"BaseAddress\":\"{printer.Address}\",\"PrintJob\":\"{Base64(job)}\"}}"
+                            : $"{{\"RequestMethod\":\"{method}\",\"RequestType\":\"{type}\",\"BaseAddress\":\"{printer.BaseUrl}\",\"Endpoint\":\"/cgi-bin/epos/service.cgi\",\"PrintJob\":\"{Base64(job)}\"}}";
+                    phone.Execute("js " + request);
+
+                    Assert.True(printer.WaitForJobs(1, Short));
+                    Assert.Equal(job, Encoding.UTF8.GetString(printer.Jobs.Single().Data));
+                    Assert.Equal(type == "WIFI" || type == "FILE" ? "TCP" : "HTTP", printer.Jobs.Single().Channel);
+                    Assert.DoesNotContain("--- alert:", phone.Screen());
+                    Assert.Empty(phone.Crashes);
+                }
+            }
+            finally
+            {
+                printer.Stop();
+            }
+        }
+
+        [Fact]
+        public void Job08_BluetoothPrintFromPosReachesChosenPrinter()
+        {
+            var data = NewDataFolder();
+            var address = NewAddress();
+            try
+            {
+                using (var phone = new Phone(data))
+                {
+                    StartConfigured(phone);
+                    phone.Execute($"pair POS Printer {address}");
+                    ChoosePrinter(phone, "POS Printer");
+                    phone.Execute("back");
+                    OpenPos(phone, started: true);
+
+                    phone.Execute($"js {{\"RequestMethod\":\"PRINT\",\"RequestType\":\"BLUETOOTH\",\"PrintJob\":\"{Base64("Bluetooth receipt")}\"}}");
+
+                    Assert.True(WaitForFile(BluetoothFile(data, address), "Bluetooth receipt"));
+                    Assert.DoesNotContain("--- alert:", phone.Screen());
+                    Assert.Empty(phone.Crashes);
+                }
+            }
+            finally
+            {
+                BluetoothAdapter.Unpair(address);
+            }
+        }
+
+        [Fact]
+        public void Job12_ConnectPrinterInProfileAndTestPrint()
+        {
+            var data = NewDataFolder();
+            var address = NewAddress();
+            try
+            {
+                using (var phone = new Phone(data))
+                {
+                    StartConfigured(phone);
+                    phone.Execute($"pair Receipt Printer {address}");
+                    phone.Execute($"pair Headset {NewAddress()}");
+                    phone.Execute("tap SETUP");
+                    Assert.Contains("tap: Printer not connected", phone.Screen());
+
+                    var list = phone.Execute("tap Connect a printer");
+                    Assert.Contains("=== BTDeviceListPage ===", list);
+                    Assert.Contains("item: Receipt Printer", list);
+                    Assert.Contains("item: Headset", list);
+
+                    var profile = phone.Execute("tap Receipt Printer");
+                    Assert.Contains("=== SettingsPage ===", profile);
+                    Assert.Contains("tap: Receipt Printer", profile);
+
+                    phone.Execute("tap Receipt Printer");
+
+                    // The slip names the printer and ends with the feed and the cut (GS V 'A').
+                    var path = BluetoothFile(data, address);
+                    Assert.True(WaitForFile(path, "Test print\nReceipt Printer\n"));
+                    Assert.EndsWith("\n\n\n\n\x1dVA\n", Encoding.UTF8.GetString(File.ReadAllBytes(path)));
+                    Assert.DoesNotContain("--- alert:", phone.Screen());
+                    Assert.Empty(phone.Crashes);
+                }
+            }
+            finally
+            {
+                BluetoothAdapter.Unpair(address);
+            }
+        }
+
+        [Theory]
+        [InlineData("WIFI", null, "WiFI Print Error", "Connection refused")]
+        [InlineData("WIFI", "Printer at the counter is offline", "WiFI Print Error", "Printer at the counter is offline")]
+        [InlineData("POST", null, "Http Print Error", "Connection refused")]
+        public void PrinterThatDoesNotAnswerShowsAlert(string type, string caption, string title, string message)
+        {
+            using (var phone = new Phone(NewDataFolder()))
+            {
+                OpenPos(phone);
+                int port = FreePort();
+                var address = type == "WIFI" ? "127.0.0.1" : "http://127.0.0.1:" + port;
+                var captionField = caption == null ? "" : $",\"ErrorCaption\":\"{caption}\"";
+
+                phone.Execute($"js {{\"RequestMethod\":\"PRINT\",\"RequestType\":\"{type}\",\"BaseAddress\":\"{address}\",\"Port\":{port},\"Endpoint\":\"/print\",\"PrintJob\":\"{Base64("lost")}\"{captionField}}}");
+
+                Assert.True(phone.WaitFor(s => s.Contains("--- alert: " + title + " ---"), Short));
+                Assert.Contains(message, phone.Screen());
+                Assert.Empty(phone.Crashes);
+            }
+        }
+
+        [Fact]
+        public void BluetoothPrintWithoutChosenPrinterShowsAlert()
+        {
+            using (var phone = new Phone(NewDataFolder()))
+            {
+                OpenPos(phone);
+
+                var screen = phone.Execute($"js {{\"RequestMethod\":\"PRINT\",\"RequestType\":\"BLUETOOTH\",\"PrintJob\":\"{Base64("x")}\"}}");
+
+                Assert.Contains("--- alert: Bluetooth Print Error ---", screen);
+                Assert.Contains("Please setup a bluetooth printer under your Profile.", screen);
+                Assert.Empty(phone.Crashes);
+            }
+        }
+
+        [Fact]
+        public void TestPrintOnPrinterNoLongerPairedShowsAlert()
+        {
+            var data = NewDataFolder();
+            var address = NewAddress();
+            using (var phone = new Phone(data))
+            {
+                StartConfigured(phone);
+                phone.Execute($"pair Old Printer {address}");
+                ChoosePrinter(phone, "Old Printer");
+                BluetoothAdapter.Unpair(address);
+
+                phone.Execute("tap Old Printer");
+
+                Assert.True(phone.WaitFor(s => s.Contains("--- alert: Bluetooth Print Error ---"), Short));
+                Assert.Contains("Could not connect to BT Printer", phone.Screen());
+                Assert.False(File.Exists(BluetoothFile(data, address)));
+                Assert.Empty(phone.Crashes);
+            }
+        }
+
+        /// <summary>
+        /// Starts the app, allows its permissions and sets it up for an on-premises server by the QR code.
+        /// </summary>
+        private static void StartConfigured(Phone phone)
+        {
+            phone.Start();
+            // The first start asks for the runtime permissions, one dialog after the other.
+            phone.WaitFor(s => s.Contains("--- permission:"), Short);
+            for (var screen = phone.Screen(); screen.Contains("--- permission:"); )
+                screen = phone.Execute("answer allow");
+
+            phone.Execute("tap POS");
+            phone.Execute("tap D365 Business Central - OnPrem");
+            var setup = phone.Execute("scan {\"A\":\"http://127.0.0.1:1/BC/\",\"B\":\"http://127.0.0.1:1/BC/WS/\",\"C\":\"POSUSER\",\"D\":\"Pos-1234\",\"E\":\"default\",\"F\":\"CRONUS Danmark\"}");
+            Assert.Contains("=== MainPage ===", setup);
+        }
+
+        private static void OpenPos(Phone phone, bool started = false)
+        {
+            if (!started)
+                StartConfigured(phone);
+            var screen = phone.Execute("tap POS");
+            Assert.Contains("=== PosPage ===", screen);
+        }
+
+        /// <summary>
+        /// Profile → Connect a printer → the device; back on the profile page.
+        /// </summary>
+        private static void ChoosePrinter(Phone phone, string name)
+        {
+            phone.Execute("tap SETUP");
+            phone.Execute("tap Connect a printer");
+            var screen = phone.Execute("tap " + name);
+            Assert.Contains("tap: " + name, screen);
+        }
+
+        private static bool WaitForFile(string path, string text)
+        {
+            var end = DateTime.UtcNow + Short;
+            while (DateTime.UtcNow < end)
+            {
+                if (File.Exists(path) && Encoding.UTF8.GetString(File.ReadAllBytes(path)).Contains(text))
+                    return true;
+                System.Threading.Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The file the phone's Bluetooth writes a device's bytes to.
+        /// </summary>
+        private static string BluetoothFile(string data, string address) =>
+            Path.Combine(data, "bluetooth", address.Replace(':', '-') + ".bin");
+
+        private static string NewAddress() =>
+            string.Join(":", Guid.NewGuid().ToByteArray().Take(6).Select(b => b.ToString("X2")));
+
+        private static string Base64(string text) => Convert.ToBase64String(Encoding.UTF8.GetBytes(text));
+
+        private static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        private static string NewDataFolder() =>
+            Path.Combine(Path.GetTempPath(), "zalvavik-test-" + Guid.NewGuid().ToString("N"));
+    }
+}
