@@ -10,6 +10,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Adyen.Security;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -74,7 +75,9 @@ namespace ZalvaVik.Servers
     /// </summary>
     public class PaymentTerminalServer : LocalHttpServer
     {
-        private readonly NexoCrypto _crypto;
+        // The NEXO message protection is the Adyen library stand-in's (stubs/Adyen), keyed by the terminal's passphrase.
+        private readonly SaleToPoiMessageSecuredEncryptor _crypto = new SaleToPoiMessageSecuredEncryptor();
+        private readonly EncryptionCredentialDetails _key;
         private readonly List<TerminalExchange> _exchanges = new List<TerminalExchange>();
         private readonly List<TerminalTransaction> _transactions = new List<TerminalTransaction>();
         // Answered messages by ServiceID, for TransactionStatus: the response header, payload name and payload.
@@ -85,7 +88,7 @@ namespace ZalvaVik.Servers
         public PaymentTerminalServer(TerminalData data)
         {
             Data = data ?? throw new ArgumentNullException(nameof(data));
-            _crypto = new NexoCrypto(data.Passphrase);
+            _key = new EncryptionCredentialDetails { Password = data.Passphrase };
         }
 
         public TerminalData Data { get; }
@@ -172,8 +175,11 @@ namespace ZalvaVik.Servers
                     if (Str(trailer, "KeyIdentifier") != Data.KeyIdentifier || (int?)Get(trailer, "KeyVersion") != Data.KeyVersion)
                         throw new CryptographicException("Unknown key identifier or version.");
 
-                    byte[] plain = _crypto.Decrypt(Convert.FromBase64String(blob), Convert.FromBase64String(Str(trailer, "Nonce") ?? string.Empty), Convert.FromBase64String(Str(trailer, "Hmac") ?? string.Empty));
-                    exchange.RequestJson = Encoding.UTF8.GetString(plain);
+                    exchange.RequestJson = _crypto.Decrypt(new SaleToPoiMessageSecured
+                    {
+                        NexoBlob = blob,
+                        SecurityTrailer = new SecurityTrailer { AdyenCryptoVersion = 1, Nonce = Convert.FromBase64String(Str(trailer, "Nonce") ?? string.Empty), Hmac = Convert.FromBase64String(Str(trailer, "Hmac") ?? string.Empty) },
+                    }, _key);
                     message = Get(Parse(exchange.RequestJson), "SaleToPOIRequest") as JObject
                               ?? throw new CryptographicException("The decrypted body holds no SaleToPOIRequest.");
                 }
@@ -211,20 +217,20 @@ namespace ZalvaVik.Servers
             if (!exchange.Encrypted)
                 return exchange.ResponseJson;
 
-            var (cipher, nonce, hmac) = _crypto.Encrypt(Encoding.UTF8.GetBytes(exchange.ResponseJson));
+            var encrypted = _crypto.Encrypt(exchange.ResponseJson, null, _key);
             var secured = new JObject
             {
                 ["SaleToPOIResponse"] = new JObject
                 {
                     ["MessageHeader"] = response["SaleToPOIResponse"]["MessageHeader"].DeepClone(),
-                    ["NexoBlob"] = Convert.ToBase64String(cipher),
+                    ["NexoBlob"] = encrypted.NexoBlob,
                     ["SecurityTrailer"] = new JObject
                     {
                         ["AdyenCryptoVersion"] = 1,
                         ["KeyIdentifier"] = Data.KeyIdentifier,
                         ["KeyVersion"] = Data.KeyVersion,
-                        ["Nonce"] = Convert.ToBase64String(nonce),
-                        ["Hmac"] = Convert.ToBase64String(hmac),
+                        ["Nonce"] = Convert.ToBase64String(encrypted.SecurityTrailer.Nonce),
+                        ["Hmac"] = Convert.ToBase64String(encrypted.SecurityTrailer.Hmac),
                     },
                 },
             };
