@@ -1,5 +1,5 @@
 // Stand-in for Rg.Plugins.Popup's navigation (IPopupNavigation, PopupNavigation.Instance): a stack of popup pages
-// over the app's pages. The device program reads PopupStack (or listens to Pushed/Popped) to show the top popup.
+// over the app's pages. The device program reads PopupStack to show the top popup.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,32 +7,10 @@ using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 
-namespace Rg.Plugins.Popup.Events
-{
-    public class PopupNavigationEventArgs : EventArgs
-    {
-        public PopupNavigationEventArgs(PopupPage page, bool isAnimated)
-        {
-            Page = page;
-            IsAnimated = isAnimated;
-        }
-
-        public PopupPage Page { get; }
-
-        public bool IsAnimated { get; }
-    }
-}
-
 namespace Rg.Plugins.Popup.Contracts
 {
-    using Rg.Plugins.Popup.Events;
-
     public interface IPopupNavigation
     {
-        event EventHandler<PopupNavigationEventArgs> Pushed;
-
-        event EventHandler<PopupNavigationEventArgs> Popped;
-
         IReadOnlyList<PopupPage> PopupStack { get; }
 
         Task PushAsync(PopupPage page, bool animate = true);
@@ -44,7 +22,6 @@ namespace Rg.Plugins.Popup.Contracts
 namespace Rg.Plugins.Popup.Services
 {
     using Rg.Plugins.Popup.Contracts;
-    using Rg.Plugins.Popup.Events;
 
     public static class PopupNavigation
     {
@@ -57,10 +34,6 @@ namespace Rg.Plugins.Popup.Services
     {
         readonly object gate = new object();
         readonly List<PopupPage> stack = new List<PopupPage>();
-
-        public event EventHandler<PopupNavigationEventArgs> Pushed;
-
-        public event EventHandler<PopupNavigationEventArgs> Popped;
 
         public IReadOnlyList<PopupPage> PopupStack
         {
@@ -87,7 +60,6 @@ namespace Rg.Plugins.Popup.Services
                 // messages resolve, and is told it appears.
                 page.Parent = Application.Current;
                 page.SendAppearing();
-                Pushed?.Invoke(this, new PopupNavigationEventArgs(page, animate));
             });
         }
 
@@ -99,16 +71,10 @@ namespace Rg.Plugins.Popup.Services
                 page = stack.LastOrDefault() ?? throw new IndexOutOfRangeException("No Page in PopupStack");
                 stack.RemoveAt(stack.Count - 1);
             }
-            return RemoveAsync(page, animate);
-        }
-
-        Task RemoveAsync(PopupPage page, bool animate)
-        {
             return Device.InvokeOnMainThreadAsync(() =>
             {
                 page.SendDisappearing();
                 page.Parent = null;
-                Popped?.Invoke(this, new PopupNavigationEventArgs(page, animate));
             });
         }
     }

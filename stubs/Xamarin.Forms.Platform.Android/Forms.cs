@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms.Forms and Xamarin.Forms.FormsMaterial of Xamarin.Forms' Android platform: Init gives
 // Forms core what the Android platform gives it (Device.PlatformServices with the UI thread, timers and the animation
-// ticker; Device.Info and the idiom; the system resources; the store of Application.Properties; the renderers, cells,
+// ticker; Device.Info and the idiom; the system resources; the store of Application.Properties; the renderers,
 // dependencies and fonts the loaded assemblies export).
 using System;
 using System.Collections.Generic;
@@ -51,8 +51,6 @@ namespace Xamarin.Forms
 
 			Registrar.RegisterAll (new [] {
 				typeof (ExportRendererAttribute),
-				typeof (ExportCellAttribute),
-				typeof (ExportImageSourceHandlerAttribute),
 				typeof (ExportFontAttribute)
 			});
 
@@ -73,31 +71,6 @@ namespace Xamarin.Forms
 	public sealed class ExportRendererAttribute : HandlerAttribute
 	{
 		public ExportRendererAttribute (Type handler, Type target)
-			: base (handler, target)
-		{
-		}
-
-		public ExportRendererAttribute (Type handler, Type target, Type [] supportedVisuals)
-			: base (handler, target, supportedVisuals)
-		{
-		}
-	}
-
-	/// <summary>Registers a renderer for a Forms cell type.</summary>
-	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
-	public sealed class ExportCellAttribute : HandlerAttribute
-	{
-		public ExportCellAttribute (Type handler, Type target)
-			: base (handler, target)
-		{
-		}
-	}
-
-	/// <summary>Registers a loader for an ImageSource type.</summary>
-	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
-	public sealed class ExportImageSourceHandlerAttribute : HandlerAttribute
-	{
-		public ExportImageSourceHandlerAttribute (Type handler, Type target)
 			: base (handler, target)
 		{
 		}

@@ -15,8 +15,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		AView View { get; }
 
-		event EventHandler<VisualElementChangedEventArgs> ElementChanged;
-
 		void SetElement (VisualElement element);
 	}
 
@@ -31,14 +29,6 @@ namespace Xamarin.Forms.Platform.Android
 		public TElement NewElement { get; private set; }
 
 		public TElement OldElement { get; private set; }
-	}
-
-	public class VisualElementChangedEventArgs : ElementChangedEventArgs<VisualElement>
-	{
-		public VisualElementChangedEventArgs (VisualElement oldElement, VisualElement newElement)
-			: base (oldElement, newElement)
-		{
-		}
 	}
 
 	/// <summary>
@@ -61,8 +51,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		AView IVisualElementRenderer.View => this;
 
-		public event EventHandler<VisualElementChangedEventArgs> ElementChanged;
-
 		public void SetElement (VisualElement element)
 		{
 			var oldElement = Element;
@@ -81,7 +69,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		protected virtual void OnElementChanged (ElementChangedEventArgs<TView> e)
 		{
-			ElementChanged?.Invoke (this, new VisualElementChangedEventArgs (e.OldElement, e.NewElement));
 		}
 
 		protected virtual void OnElementPropertyChanged (object sender, PropertyChangedEventArgs e)

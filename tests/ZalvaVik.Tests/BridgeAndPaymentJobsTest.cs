@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
@@ -357,36 +356,15 @@ namespace ZalvaVik.Tests
         /// </summary>
         private Phone StartPhone(string company = "CRONUS Danmark")
         {
-            var phone = new Phone(Path.Combine(Path.GetTempPath(), "zalvavik-test-" + Guid.NewGuid().ToString("N")));
-            phone.Start();
-            var end = DateTime.UtcNow + Short;
-            while (!phone.RunOnUi(() => Application.Current.Properties.ContainsKey("ComProtocol")) && DateTime.UtcNow < end)
-            {
-                if (phone.Screen().Contains("--- permission:"))
-                    phone.Execute("answer allow");
-                else
-                    System.Threading.Thread.Sleep(50);
-            }
-            phone.Execute("tap SETUP");
-            phone.Execute("tap D365 Business Central - OnPrem");
-            var qr = new JObject
-            {
-                ["A"] = bc.ClientUrl,
-                ["B"] = bc.WebServicesUrl,
-                ["C"] = "POSUSER",
-                ["D"] = "Pos-1234",
-                ["E"] = "default",
-                ["F"] = company,
-            };
-            phone.Execute("scan camera " + qr.ToString(Newtonsoft.Json.Formatting.None));
+            var phone = TestPhone.Start();
+            TestPhone.ScanSetupQr(phone, TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, company));
             Assert.Equal(company, SettingsModel.NavCompany);
             return phone;
         }
 
         private static string OpenPos(Phone phone)
         {
-            var screen = phone.Execute("tap POS");
-            Assert.Contains("=== PosPage ===", screen);
+            var screen = TestPhone.OpenPos(phone);
             Assert.Contains("the page can call: jsBridge, Android, AndroidPOS", screen);
             return screen;
         }

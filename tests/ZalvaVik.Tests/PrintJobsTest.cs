@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using Plugin.Bluetooth.StandIn;
@@ -34,7 +33,7 @@ namespace ZalvaVik.Tests
         [InlineData("POST", null)]
         public void Job08_PrintFromPosReachesNetworkPrinter(string method, string type)
         {
-            var data = NewDataFolder();
+            var data = TestPhone.NewDataFolder();
             var printer = new NetworkPrinterServer(Path.Combine(data, "printer"));
             // FILE print always goes to the raw print port 9100; without it free, this case can't run here.
             int tcpPort = type == "FILE" ? NetworkPrinterServer.RawPrintPort : 0;
@@ -78,7 +77,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job08_BluetoothPrintFromPosReachesChosenPrinter()
         {
-            var data = NewDataFolder();
+            var data = TestPhone.NewDataFolder();
             var address = NewAddress();
             try
             {
@@ -106,7 +105,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job12_ConnectPrinterInProfileAndTestPrint()
         {
-            var data = NewDataFolder();
+            var data = TestPhone.NewDataFolder();
             var address = NewAddress();
             try
             {
@@ -149,10 +148,10 @@ namespace ZalvaVik.Tests
         [InlineData("POST", null, "Http Print Error", "Connection refused")]
         public void PrinterThatDoesNotAnswerShowsAlert(string type, string caption, string title, string message)
         {
-            using (var phone = new Phone(NewDataFolder()))
+            using (var phone = new Phone(TestPhone.NewDataFolder()))
             {
                 OpenPos(phone);
-                int port = FreePort();
+                int port = LocalHttpServer.FreePort();
                 var address = type == "WIFI" ? "127.0.0.1" : "http://127.0.0.1:" + port;
                 var captionField = caption == null ? "" : $",\"ErrorCaption\":\"{caption}\"";
 
@@ -167,7 +166,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void BluetoothPrintWithoutChosenPrinterShowsAlert()
         {
-            using (var phone = new Phone(NewDataFolder()))
+            using (var phone = new Phone(TestPhone.NewDataFolder()))
             {
                 OpenPos(phone);
 
@@ -182,7 +181,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void TestPrintOnPrinterNoLongerPairedShowsAlert()
         {
-            var data = NewDataFolder();
+            var data = TestPhone.NewDataFolder();
             var address = NewAddress();
             using (var phone = new Phone(data))
             {
@@ -205,15 +204,8 @@ namespace ZalvaVik.Tests
         /// </summary>
         private static void StartConfigured(Phone phone)
         {
-            phone.Start();
-            // The first start asks for the runtime permissions, one dialog after the other.
-            phone.WaitFor(s => s.Contains("--- permission:"), Short);
-            for (var screen = phone.Screen(); screen.Contains("--- permission:"); )
-                screen = phone.Execute("answer allow");
-
-            phone.Execute("tap POS");
-            phone.Execute("tap D365 Business Central - OnPrem");
-            var setup = phone.Execute("scan {\"A\":\"http://127.0.0.1:1/BC/\",\"B\":\"http://127.0.0.1:1/BC/WS/\",\"C\":\"POSUSER\",\"D\":\"Pos-1234\",\"E\":\"default\",\"F\":\"CRONUS Danmark\"}");
+            TestPhone.Start(phone);
+            var setup = TestPhone.ScanSetupQr(phone, TestPhone.SetupQr("http://127.0.0.1:1/BC/", "http://127.0.0.1:1/BC/WS/", "CRONUS Danmark"));
             Assert.Contains("=== MainPage ===", setup);
         }
 
@@ -221,8 +213,7 @@ namespace ZalvaVik.Tests
         {
             if (!started)
                 StartConfigured(phone);
-            var screen = phone.Execute("tap POS");
-            Assert.Contains("=== PosPage ===", screen);
+            TestPhone.OpenPos(phone);
         }
 
         /// <summary>
@@ -258,17 +249,5 @@ namespace ZalvaVik.Tests
             string.Join(":", Guid.NewGuid().ToByteArray().Take(6).Select(b => b.ToString("X2")));
 
         private static string Base64(string text) => Convert.ToBase64String(Encoding.UTF8.GetBytes(text));
-
-        private static int FreePort()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
-        private static string NewDataFolder() =>
-            Path.Combine(Path.GetTempPath(), "zalvavik-test-" + Guid.NewGuid().ToString("N"));
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using Honeywell.AIDC.CrossPlatform;
-using Newtonsoft.Json;
 using Xunit;
 using ZalvaVik.Device;
 using ZalvaVik.Models;
@@ -364,26 +362,8 @@ namespace ZalvaVik.Tests
         // The phone, from the launcher to the configured main page, through the on-prem setup QR.
         private Phone StartConfigured(string posClient = "0")
         {
-            var phone = new Phone(Path.Combine(Path.GetTempPath(), "zalvavik-test-" + Guid.NewGuid().ToString("N")));
-            phone.Start();
-            // The first start asks for the runtime permissions, one dialog right after the other.
-            while (phone.WaitFor(s => s.Contains("--- permission:"), TimeSpan.FromSeconds(1)))
-                phone.Execute("answer allow");
-            phone.Execute("tap SETUP");
-            phone.Execute("tap D365 Business Central - OnPrem");
-            var qr = JsonConvert.SerializeObject(new
-            {
-                A = bc.ClientUrl,
-                B = bc.WebServicesUrl,
-                C = "POSUSER",
-                D = "Pos-1234",
-                E = "default",
-                F = "CRONUS Danmark",
-                H = "1",
-                J = posClient,
-                O = "2"
-            });
-            phone.Execute("scan camera " + qr);
+            var phone = TestPhone.Start();
+            TestPhone.ScanSetupQr(phone, TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, "CRONUS Danmark", product: "2", posClient: posClient));
             Assert.Equal("CRONUS Danmark", SettingsModel.NavCompany);
             return phone;
         }
@@ -429,8 +409,7 @@ namespace ZalvaVik.Tests
         private static string OpenPos(Phone phone)
         {
             Back(phone, "=== MainPage ===");
-            var screen = phone.Execute("tap POS");
-            Assert.Contains("=== PosPage ===", screen);
+            var screen = TestPhone.OpenPos(phone);
             Assert.DoesNotContain("--- alert:", screen);
             return screen;
         }

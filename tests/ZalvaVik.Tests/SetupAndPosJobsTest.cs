@@ -33,13 +33,13 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job04_OnPremQrSetupFillsSettingsFromQr()
         {
-            using (var phone = StartPhone())
+            using (var phone = TestPhone.Start())
             {
                 phone.Execute("tap SETUP");
                 var screen = phone.Execute("tap D365 Business Central - OnPrem");
                 Assert.Contains("=== camera scanner: Scan Setup QR ===", screen);
 
-                phone.Execute("scan camera " + SetupQr("Shop North"));
+                phone.Execute("scan camera " + TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, "Shop North"));
 
                 Assert.Equal(bc.ClientUrl, SettingsModel.NavUrl);
                 Assert.Equal(bc.WebServicesUrl, SettingsModel.NavWSUrl);
@@ -64,11 +64,9 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job04_QrWithoutSetupShowsAlertAndLeavesAppUnconfigured()
         {
-            using (var phone = StartPhone())
+            using (var phone = TestPhone.Start())
             {
-                phone.Execute("tap SETUP");
-                phone.Execute("tap D365 Business Central - OnPrem");
-                phone.Execute("scan camera https://example.invalid/not-a-setup");
+                TestPhone.ScanSetupQr(phone, "https://example.invalid/not-a-setup");
 
                 Assert.True(phone.WaitFor(s => s.Contains("--- alert: Setup QR ---"), Short));
                 Assert.Contains("The scanned code does not hold a setup.", phone.Screen());
@@ -92,11 +90,9 @@ namespace ZalvaVik.Tests
         [InlineData("2", "0", "0", null, "?page=6150750&tenant=default&company=CRONUS%20Danmark")]
         public void Job04_PosUrlBuiltFromQrSettings(string product, string view, string posClient, string customPage, string expected)
         {
-            using (var phone = StartPhone())
+            using (var phone = TestPhone.Start())
             {
-                phone.Execute("tap SETUP");
-                phone.Execute("tap D365 Business Central - OnPrem");
-                phone.Execute("scan camera " + SetupQr("CRONUS Danmark", product, view, posClient, customPage));
+                TestPhone.ScanSetupQr(phone, TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, "CRONUS Danmark", product, view, posClient, customPage));
 
                 Assert.Equal(bc.ClientUrl + expected, SettingsModel.NavPOSUrl);
                 Assert.Empty(phone.Crashes);
@@ -106,7 +102,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job05_ManualSetupFetchesCompaniesOverSoap()
         {
-            using (var phone = StartPhone())
+            using (var phone = TestPhone.Start())
             {
                 var screen = OpenAccountSetup(phone, "Pos-1234");
                 Assert.Contains("(POS Url)  (disabled)", screen);
@@ -140,7 +136,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job05_WrongPasswordShowsCompanyListError()
         {
-            using (var phone = StartPhone())
+            using (var phone = TestPhone.Start())
             {
                 OpenAccountSetup(phone, "wrong-password");
 
@@ -159,14 +155,11 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job06_OpenPosLoadsPosUrlAndInjectsLogin()
         {
-            using (var phone = StartPhone())
+            using (var phone = TestPhone.Start())
             {
-                phone.Execute("tap SETUP");
-                phone.Execute("tap D365 Business Central - OnPrem");
-                phone.Execute("scan camera " + SetupQr("Shop North", user: "admin", password: "Admin-5678"));
+                TestPhone.ScanSetupQr(phone, TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, "Shop North", user: "admin", password: "Admin-5678"));
 
-                var screen = phone.Execute("tap POS");
-                Assert.Contains("=== PosPage ===", screen);
+                var screen = TestPhone.OpenPos(phone);
 
                 // The web client sends a page without a session to its sign-in page; once that has loaded, the login
                 // script gets the stored user and password.
@@ -190,26 +183,6 @@ namespace ZalvaVik.Tests
         }
 
         /// <summary>
-        /// The app on its main page, the first start's permission dialogs answered.
-        /// </summary>
-        private static Phone StartPhone()
-        {
-            var phone = new Phone(Path.Combine(Path.GetTempPath(), "zalvavik-test-" + Guid.NewGuid().ToString("N")));
-            phone.Start();
-            // The scanner defaults are stored once the last permission is granted (MainPage.Init).
-            var end = DateTime.UtcNow + Short;
-            while (!phone.RunOnUi(() => Xamarin.Forms.Application.Current.Properties.ContainsKey("ComProtocol")) && DateTime.UtcNow < end)
-            {
-                if (phone.Screen().Contains("--- permission:"))
-                    phone.Execute("answer allow");
-                else
-                    System.Threading.Thread.Sleep(50);
-            }
-            phone.Settle();
-            return phone;
-        }
-
-        /// <summary>
         /// CUSTOM SETUP → Setup account, with the on-prem product and the stand-in's connection typed in.
         /// </summary>
         private string OpenAccountSetup(Phone phone, string password)
@@ -226,30 +199,6 @@ namespace ZalvaVik.Tests
             phone.Execute("type 6 " + bc.ClientUrl);
             phone.Execute("type 7 " + bc.WebServicesUrl);
             return phone.Execute("type 8 default");
-        }
-
-        /// <summary>
-        /// The setup JSON of a QR code (keys as MainPageViewModel reads them), for the stand-in's connection.
-        /// </summary>
-        private string SetupQr(string company, string product = null, string view = "1", string posClient = "0", string customPage = null,
-            string user = "POSUSER", string password = "Pos-1234")
-        {
-            var qr = new Newtonsoft.Json.Linq.JObject
-            {
-                ["A"] = bc.ClientUrl,
-                ["B"] = bc.WebServicesUrl,
-                ["C"] = user,
-                ["D"] = password,
-                ["E"] = "default",
-                ["F"] = company,
-                ["H"] = view,
-                ["J"] = posClient,
-            };
-            if (customPage != null)
-                qr["K"] = customPage;
-            if (product != null)
-                qr["O"] = product;
-            return qr.ToString(Newtonsoft.Json.Formatting.None);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job01_StartShowsMainPageAndStoresScannerDefaultsAfterPermissions()
         {
-            using (var phone = new Phone(NewDataFolder()))
+            using (var phone = new Phone(TestPhone.NewDataFolder()))
             {
                 var screen = phone.Start();
 
@@ -59,7 +59,7 @@ namespace ZalvaVik.Tests
         [Fact]
         public void Job01_DeniedPermissionSkipsScannerDefaultsButAppStarts()
         {
-            using (var phone = new Phone(NewDataFolder()))
+            using (var phone = new Phone(TestPhone.NewDataFolder()))
             {
                 phone.Start();
 
@@ -205,11 +205,6 @@ namespace ZalvaVik.Tests
             }
         }
 
-        static string NewDataFolder()
-        {
-            return Path.Combine(Path.GetTempPath(), "zalvavik-test-" + Guid.NewGuid().ToString("N"));
-        }
-
         /// <summary>
         /// The runtime permissions the app asks for on its first start (job 1).
         /// </summary>
@@ -229,7 +224,7 @@ namespace ZalvaVik.Tests
         /// </summary>
         static Phone StartedPhone()
         {
-            var data = NewDataFolder();
+            var data = TestPhone.NewDataFolder();
             Directory.CreateDirectory(Path.Combine(data, "system"));
             File.WriteAllLines(Path.Combine(data, "system", "permissions"), FirstStartPermissions);
             var phone = new Phone(data);
@@ -251,15 +246,13 @@ namespace ZalvaVik.Tests
         /// </summary>
         static void ScanSetupQr(Phone phone, string url)
         {
-            phone.Execute("tap SETUP");
-            phone.Execute("tap D365 Business Central - OnPrem");
-            var screen = phone.Execute("scan camera {\"A\":\"" + url + "\",\"B\":\"" + url + "WS/Services\",\"C\":\"POSUSER\",\"D\":\"Pos-1234\",\"F\":\"CRONUS Danmark\",\"O\":2,\"J\":0,\"H\":1}");
+            var screen = TestPhone.ScanSetupQr(phone, "{\"A\":\"" + url + "\",\"B\":\"" + url + "WS/Services\",\"C\":\"POSUSER\",\"D\":\"Pos-1234\",\"F\":\"CRONUS Danmark\",\"O\":2,\"J\":0,\"H\":1}");
             Assert.Contains("=== MainPage ===", screen);
         }
 
         static void OpenAndLeavePos(Phone phone)
         {
-            Assert.Contains("=== PosPage ===", phone.Execute("tap POS"));
+            TestPhone.OpenPos(phone);
             phone.Execute("back");
             Assert.Contains("=== MainPage ===", phone.Execute("answer Yes"));
         }

@@ -269,7 +269,7 @@ namespace ZalvaVik.Droid.Render
             {
                 Log.Verbose($"[WebView.OnPageFinished] Detected bad redirect path [ phonesignin | tabletsignin ]");
 
-                string pos = Xamarin.Essentials.Preferences.Get("NavPOSUrl", "");
+                string pos = SettingsModel.NavPOSUrl;
 
                 // Clear internal Cache
                 view.ClearCache(false);

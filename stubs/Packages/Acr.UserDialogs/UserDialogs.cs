@@ -13,7 +13,7 @@ namespace Acr.UserDialogs
         static IUserDialogs currentInstance;
 
         /// <summary>
-        /// The dialogs of the activity given to Init; reading it before Init throws, as on Android.
+        /// The dialogs, once Init has been given the activity; reading it before Init throws, as on Android.
         /// </summary>
         public static IUserDialogs Instance
         {
@@ -23,12 +23,11 @@ namespace Acr.UserDialogs
                     throw new ArgumentException("[Acr.UserDialogs] In android, you must call UserDialogs.Init(Activity) from your first activity");
                 return currentInstance;
             }
-            set => currentInstance = value;
         }
 
         public static void Init(Activity activity)
         {
-            currentInstance = new UserDialogsImpl(activity);
+            currentInstance = new UserDialogsImpl();
         }
     }
 
@@ -83,31 +82,25 @@ namespace Acr.UserDialogs
         const string DefaultCancelText = "Cancel";
         const string DefaultLoadingTitle = "Loading";
 
-        readonly Activity activity;
         IProgressDialog loading;
-
-        public UserDialogsImpl(Activity activity)
-        {
-            this.activity = activity;
-        }
 
         public IDisposable Alert(string message, string title = null, string okText = null)
         {
-            var dialog = new DialogRequest(DialogKind.Alert, activity, title, message, okText ?? DefaultOkText, null, null, InputType.Default, null, null);
+            var dialog = new DialogRequest(DialogKind.Alert, title, message, okText ?? DefaultOkText, null, null, null);
             Dialogs.Show(dialog);
             return new Closer(dialog);
         }
 
         public Task AlertAsync(string message, string title = null, string okText = null)
         {
-            var dialog = new DialogRequest(DialogKind.Alert, activity, title, message, okText ?? DefaultOkText, null, null, InputType.Default, null, null);
+            var dialog = new DialogRequest(DialogKind.Alert, title, message, okText ?? DefaultOkText, null, null, null);
             Dialogs.Show(dialog);
             return dialog.Answered;
         }
 
         public async Task<PromptResult> PromptAsync(string message, string title = null, string okText = null, string cancelText = null, string placeholder = "", InputType inputType = InputType.Default)
         {
-            var dialog = new DialogRequest(DialogKind.Prompt, activity, title, message, okText ?? DefaultOkText, cancelText ?? DefaultCancelText, placeholder, inputType, null, null);
+            var dialog = new DialogRequest(DialogKind.Prompt, title, message, okText ?? DefaultOkText, cancelText ?? DefaultCancelText, placeholder, null);
             Dialogs.Show(dialog);
             var answer = await dialog.Answered;
             return new PromptResult(answer.Ok, answer.Text);
@@ -115,7 +108,7 @@ namespace Acr.UserDialogs
 
         public IProgressDialog Loading(string title = null, Action onCancel = null, string cancelText = null, bool show = true, MaskType? maskType = null)
         {
-            var dialog = new DialogRequest(DialogKind.Loading, activity, title ?? DefaultLoadingTitle, null, null, onCancel == null ? null : cancelText ?? DefaultCancelText, null, InputType.Default, maskType, onCancel);
+            var dialog = new DialogRequest(DialogKind.Loading, title ?? DefaultLoadingTitle, null, null, onCancel == null ? null : cancelText ?? DefaultCancelText, null, onCancel);
             if (show)
                 Dialogs.Show(dialog);
             return new Closer(dialog);

@@ -57,7 +57,7 @@ namespace ZXing.Mobile
         {
             if (ApplicationContext == null)
                 throw new InvalidOperationException("You must call MobileBarcodeScanner.Initialize(Application) before scanning.");
-            var request = new CameraScanRequest(TopText, FlashButtonText, options ?? new MobileBarcodeScanningOptions());
+            var request = new CameraScanRequest(TopText, options ?? new MobileBarcodeScanningOptions());
             BarcodeCamera.Open(request);
             return request.Result;
         }

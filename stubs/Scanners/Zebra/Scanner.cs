@@ -69,20 +69,6 @@ namespace ZebraBarcodeScannerSDK
         public bool IsConnected { get; internal set; }
 
         /// <summary>
-        /// The attributes written to the scanner, by attribute id.
-        /// </summary>
-        public IReadOnlyDictionary<int, string> Attributes
-        {
-            get
-            {
-                lock (attributes)
-                {
-                    return new Dictionary<int, string>(attributes);
-                }
-            }
-        }
-
-        /// <summary>
         /// Connects the scanner; throws InvalidOperationException when it is no longer available.
         /// </summary>
         public void Connect()

@@ -8,7 +8,7 @@ using Android.StandIn;
 namespace Xamarin.Essentials.StandIn
 {
     /// <summary>
-    /// The device's data folder, shared by Xamarin.Essentials (FileSystem, Preferences, SecureStorage) and the
+    /// The device's data folder, shared by Xamarin.Essentials (Preferences, SecureStorage) and the
     /// other stand-ins (Plugin.Settings, the Bluetooth printer, ...).
     /// </summary>
     public static class DeviceStorage

@@ -3,7 +3,6 @@
 // Xamarin.Essentials' Preferences and the Plugin.Settings stand-in both use PreferenceStore.Default, as both use the
 // same store on the phone; SecureStorage uses PreferenceStore.Secure.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -126,19 +125,6 @@ namespace Xamarin.Essentials.StandIn
                 }
                 root.Add(e);
                 Save(root);
-            }
-        }
-
-        /// <summary>
-        /// Every key with its stored text, for the device program and tests.
-        /// </summary>
-        public IReadOnlyDictionary<string, string> Snapshot()
-        {
-            lock (gate)
-            {
-                return Load().Elements().ToDictionary(
-                    e => (string)e.Attribute("name"),
-                    e => e.Name.LocalName == "string" ? e.Value : (string)e.Attribute("value"));
             }
         }
 

@@ -2,9 +2,7 @@
 // program lists, shows and answers (OK with the text typed, Cancel, or the loader's cancel button).
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
-using Android.App;
 
 namespace Acr.UserDialogs.StandIn
 {
@@ -52,29 +50,21 @@ namespace Acr.UserDialogs.StandIn
         readonly TaskCompletionSource<DialogAnswer> answer = new TaskCompletionSource<DialogAnswer>();
         readonly Action onCancel;
 
-        internal DialogRequest(DialogKind kind, Activity activity, string title, string message, string okText, string cancelText, string placeholder, InputType inputType, MaskType? maskType, Action onCancel)
+        internal DialogRequest(DialogKind kind, string title, string message, string okText, string cancelText, string placeholder, Action onCancel)
         {
             Id = System.Threading.Interlocked.Increment(ref lastId);
             Kind = kind;
-            Activity = activity;
             Title = title;
             Message = message;
             OkText = okText;
             CancelText = cancelText;
             Placeholder = placeholder;
-            InputType = inputType;
-            MaskType = maskType;
             this.onCancel = onCancel;
         }
 
         public int Id { get; }
 
         public DialogKind Kind { get; }
-
-        /// <summary>
-        /// The activity the dialog is shown on (the one given to UserDialogs.Init).
-        /// </summary>
-        public Activity Activity { get; }
 
         public string Title { get; }
 
@@ -94,10 +84,6 @@ namespace Acr.UserDialogs.StandIn
         /// Placeholder of a prompt's text field.
         /// </summary>
         public string Placeholder { get; }
-
-        public InputType InputType { get; }
-
-        public MaskType? MaskType { get; }
 
         public bool IsOpen => Dialogs.IsOpen(this);
 
@@ -144,8 +130,7 @@ namespace Acr.UserDialogs.StandIn
     }
 
     /// <summary>
-    /// The dialogs on the device's screen, oldest first. Opened and Closed are raised on the thread that opened or
-    /// closed the dialog.
+    /// The dialogs on the device's screen. Opened is raised on the thread that opened the dialog.
     /// </summary>
     public static class Dialogs
     {
@@ -153,29 +138,6 @@ namespace Acr.UserDialogs.StandIn
         static readonly List<DialogRequest> open = new List<DialogRequest>();
 
         public static event Action<DialogRequest> Opened;
-
-        public static event Action<DialogRequest> Closed;
-
-        public static IReadOnlyList<DialogRequest> Open
-        {
-            get
-            {
-                lock (gate)
-                    return open.ToList();
-            }
-        }
-
-        /// <summary>
-        /// The dialog on top, or null.
-        /// </summary>
-        public static DialogRequest Top
-        {
-            get
-            {
-                lock (gate)
-                    return open.LastOrDefault();
-            }
-        }
 
         internal static void Show(DialogRequest dialog)
         {
@@ -192,12 +154,8 @@ namespace Acr.UserDialogs.StandIn
 
         internal static bool Remove(DialogRequest dialog)
         {
-            bool removed;
             lock (gate)
-                removed = open.Remove(dialog);
-            if (removed)
-                Closed?.Invoke(dialog);
-            return removed;
+                return open.Remove(dialog);
         }
     }
 }

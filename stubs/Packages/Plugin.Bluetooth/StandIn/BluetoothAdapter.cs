@@ -21,11 +21,6 @@ namespace Plugin.Bluetooth.StandIn
         public static bool Enabled { get; set; } = true;
 
         /// <summary>
-        /// Raised after bytes were written to a device (address, bytes).
-        /// </summary>
-        public static event Action<string, byte[]> Received;
-
-        /// <summary>
         /// The paired devices, in pairing order.
         /// </summary>
         public static IReadOnlyList<BluetoothDevice> BondedDevices
@@ -69,15 +64,6 @@ namespace Plugin.Bluetooth.StandIn
         public static string OutputPath(string address) =>
             DeviceStorage.PathOf("bluetooth", address.Replace(':', '-') + ".bin");
 
-        /// <summary>
-        /// Everything written to the device so far (empty if nothing).
-        /// </summary>
-        public static byte[] ReadOutput(string address)
-        {
-            var path = OutputPath(address);
-            return File.Exists(path) ? File.ReadAllBytes(path) : new byte[0];
-        }
-
         internal static void Receive(string address, byte[] bytes)
         {
             lock (gate)
@@ -85,7 +71,6 @@ namespace Plugin.Bluetooth.StandIn
                 using (var file = new FileStream(OutputPath(address), FileMode.Append, FileAccess.Write))
                     file.Write(bytes, 0, bytes.Length);
             }
-            Received?.Invoke(address, bytes);
         }
 
         static bool SameAddress(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);

@@ -1,6 +1,5 @@
 // Stand-in for the phone's camera as ZXing.Net.Mobile's scanner screen uses it: while a scan is open, the device
 // program scans a code (the text it types) or leaves the scanner.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -15,10 +14,9 @@ namespace ZXing.Mobile.StandIn
     {
         readonly TaskCompletionSource<Result> result = new TaskCompletionSource<Result>();
 
-        internal CameraScanRequest(string topText, string flashButtonText, MobileBarcodeScanningOptions options)
+        internal CameraScanRequest(string topText, MobileBarcodeScanningOptions options)
         {
             TopText = topText;
-            FlashButtonText = flashButtonText;
             PossibleFormats = options.PossibleFormats?.ToList() ?? new List<BarcodeFormat>();
         }
 
@@ -26,8 +24,6 @@ namespace ZXing.Mobile.StandIn
         /// Text shown above the camera view.
         /// </summary>
         public string TopText { get; }
-
-        public string FlashButtonText { get; }
 
         /// <summary>
         /// The formats the scanner decodes; empty means all.
@@ -72,11 +68,6 @@ namespace ZXing.Mobile.StandIn
         static CameraScanRequest current;
 
         /// <summary>
-        /// Raised when the app opens the camera scanner.
-        /// </summary>
-        public static event Action<CameraScanRequest> Opened;
-
-        /// <summary>
         /// The open camera scanner, or null.
         /// </summary>
         public static CameraScanRequest Current
@@ -98,7 +89,6 @@ namespace ZXing.Mobile.StandIn
             }
             // One camera: a scanner opened over another one ends the earlier scan.
             previous?.End();
-            Opened?.Invoke(request);
         }
 
         internal static bool Close(CameraScanRequest request)
