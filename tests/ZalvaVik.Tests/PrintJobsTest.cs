@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Text;
 using Plugin.Bluetooth.StandIn;
 using Xunit;
-using Xunit.Abstractions;
 using ZalvaVik.Device;
 using ZalvaVik.Servers;
 
@@ -19,13 +18,6 @@ namespace ZalvaVik.Tests
     {
         private static readonly TimeSpan Short = TimeSpan.FromSeconds(5);
 
-        private readonly ITestOutputHelper output;
-
-        public PrintJobsTest(ITestOutputHelper output)
-        {
-            this.output = output;
-        }
-
         [Theory]
         [InlineData("PRINT", "WIFI")]
         [InlineData("PRINT", "POST")]
@@ -35,7 +27,7 @@ namespace ZalvaVik.Tests
         {
             var data = TestPhone.NewDataFolder();
             var printer = new NetworkPrinterServer(Path.Combine(data, "printer"));
-            // FILE print always goes to the raw print port 9100; without it free, this case can't run here.
+            // FILE print always goes to the raw print port 9100, so this case needs it free.
             int tcpPort = type == "FILE" ? NetworkPrinterServer.RawPrintPort : 0;
             try
             {
@@ -43,8 +35,7 @@ namespace ZalvaVik.Tests
             }
             catch (SocketException)
             {
-                output.WriteLine($"Port {tcpPort} is in use; the FILE print case is skipped.");
-                return;
+                Assert.Fail($"Port {tcpPort} is taken; the FILE print case needs it free.");
             }
 
             try
@@ -107,20 +98,21 @@ namespace ZalvaVik.Tests
         {
             var data = TestPhone.NewDataFolder();
             var address = NewAddress();
+            var other = NewAddress();
             try
             {
                 using (var phone = new Phone(data))
                 {
                     StartConfigured(phone);
                     phone.Execute($"pair Receipt Printer {address}");
-                    phone.Execute($"pair Headset {NewAddress()}");
+                    phone.Execute($"pair Kitchen Printer {other}");
                     phone.Execute("tap SETUP");
                     Assert.Contains("tap: Printer not connected", phone.Screen());
 
                     var list = phone.Execute("tap Connect a printer");
                     Assert.Contains("=== BTDeviceListPage ===", list);
                     Assert.Contains("item: Receipt Printer", list);
-                    Assert.Contains("item: Headset", list);
+                    Assert.Contains("item: Kitchen Printer", list);
 
                     var profile = phone.Execute("tap Receipt Printer");
                     Assert.Contains("=== SettingsPage ===", profile);
@@ -132,6 +124,13 @@ namespace ZalvaVik.Tests
                     var path = BluetoothFile(data, address);
                     Assert.True(WaitForFile(path, "Test print\nReceipt Printer\n"));
                     Assert.EndsWith("\n\n\n\n\x1dVA\n", Encoding.UTF8.GetString(File.ReadAllBytes(path)));
+
+                    // Another printer chosen: the next slip goes to it, and the first printer gets nothing more.
+                    var firstSlips = File.ReadAllBytes(path);
+                    ChoosePrinter(phone, "Kitchen Printer", profileOpen: true);
+                    phone.Execute("tap Kitchen Printer");
+                    Assert.True(WaitForFile(BluetoothFile(data, other), "Test print\nKitchen Printer\n"));
+                    Assert.Equal(firstSlips, File.ReadAllBytes(path));
                     Assert.DoesNotContain("--- alert:", phone.Screen());
                     Assert.Empty(phone.Crashes);
                 }
@@ -139,6 +138,7 @@ namespace ZalvaVik.Tests
             finally
             {
                 BluetoothAdapter.Unpair(address);
+                BluetoothAdapter.Unpair(other);
             }
         }
 
@@ -219,9 +219,10 @@ namespace ZalvaVik.Tests
         /// <summary>
         /// Profile → Connect a printer → the device; back on the profile page.
         /// </summary>
-        private static void ChoosePrinter(Phone phone, string name)
+        private static void ChoosePrinter(Phone phone, string name, bool profileOpen = false)
         {
-            phone.Execute("tap SETUP");
+            if (!profileOpen)
+                phone.Execute("tap SETUP");
             phone.Execute("tap Connect a printer");
             var screen = phone.Execute("tap " + name);
             Assert.Contains("tap: " + name, screen);

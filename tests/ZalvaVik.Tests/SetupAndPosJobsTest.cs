@@ -78,6 +78,33 @@ namespace ZalvaVik.Tests
             }
         }
 
+        [Fact]
+        public void Job04_AccountPageQrSetupFillsPageAndKeepsPickers()
+        {
+            using (var phone = TestPhone.Start())
+            {
+                phone.Execute("tap SETUP");
+                phone.Execute("tap CUSTOM SETUP");
+                phone.Execute("tap Setup account");
+                phone.Execute("pick 1 Dynamics 365 Buisness Central (OnPrem)");
+                Assert.Contains("=== camera scanner: Scan Setup QR ===", phone.Execute("tap 1"));
+
+                var screen = phone.Execute("scan camera " + TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, "Shop North"));
+
+                var posUrl = $"{bc.ClientUrl}phone?page=6150750&tenant=default&company=Shop%20North";
+                Assert.Contains("=== BCAccountSettingsPage ===", screen);
+                Assert.Contains("(Username) POSUSER", screen);
+                Assert.Contains("(Web Service Url) " + bc.WebServicesUrl, screen);
+                Assert.Contains("(Select POS Client) Dragonglass", screen);
+                Assert.Contains("(POS Url) " + posUrl, screen);
+                Assert.Equal(ZalvaVik.Models.BC.NavProductType.Buisness_Central_OnPrem, SettingsModel.NavProduct);
+                Assert.Equal(ZalvaVik.Models.BC.ViewType.Tablet_Phone, SettingsModel.ViewType);
+                Assert.Equal(ZalvaVik.Models.BC.PosClientType.Dragonglass, SettingsModel.POSClientType);
+                Assert.Equal(posUrl, SettingsModel.NavPOSUrl);
+                Assert.Empty(phone.Crashes);
+            }
+        }
+
         /// <summary>
         /// The POS URL follows the product, view and POS client the setup code gives (BcUrlHelper.CreatePOSUrl): the
         /// client page of BC or NAV on a phone, the POS page of the client type or the custom page ID, and the tenant.

@@ -56,7 +56,7 @@ namespace ZalvaVik.Tests
         }
 
         /// <summary>
-        /// The setup JSON of a QR code (keys as MainPageViewModel reads them) for a server's client and web services URLs.
+        /// The setup JSON of a QR code (keys as BaseViewModel reads them) for a server's client and web services URLs.
         /// </summary>
         public static string SetupQr(string clientUrl, string webServicesUrl, string company, string product = null, string view = "1",
             string posClient = "0", string customPage = null, string user = "POSUSER", string password = "Pos-1234")

@@ -351,13 +351,20 @@ namespace ZalvaVik.ViewModels
             }
 
             ApplyQrSetup(qrSetup);
-
-            // An empty name tells the bindings that every property may have changed.
-            NotifyPropertyChanged(string.Empty);
+            OnQrSetupApplied();
 
             // Not awaited, like BCSettingsPageViewModel.OnClosePage: the page need not wait for the
             // device registration.
             _ = Task.Run(async () => await SetDeviceInfo());
+        }
+
+        /// <summary>
+        /// Tells the page's bindings which settings the QR setup changed. The sign-in sheet shows none; a page that
+        /// shows them names its own bound properties (an empty name would re-read its picker lists too, which resets
+        /// each picker).
+        /// </summary>
+        protected virtual void OnQrSetupApplied()
+        {
         }
 
         /// <summary>

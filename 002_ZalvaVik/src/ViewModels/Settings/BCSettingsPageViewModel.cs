@@ -169,6 +169,8 @@ namespace ZalvaVik.ViewModels.Settings
             NotifyPropertyChanged("NavPOSUrlProp");
         }
 
+        protected override void OnQrSetupApplied() => Refresh();
+
         /// <summary>
         /// Runs SetDeviceInfo on a worker thread without awaiting, so the page can close at once;
         /// any exception it throws is not observed here.

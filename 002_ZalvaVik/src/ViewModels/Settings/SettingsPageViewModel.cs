@@ -3,6 +3,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
+using Plugin.Bluetooth;
 using ZalvaVik.DependencyServices;
 using ZalvaVik.Models;
 using ZalvaVik.Models.Adyen;
@@ -92,6 +93,11 @@ namespace ZalvaVik.ViewModels.Settings
             // The device list page sends [name, address] of the chosen printer and pops itself.
             MessagingCenter.Subscribe<string, string[]>(this, "BTDeviceListPage", (sender, device) =>
             {
+                // Android's Bluetooth print reuses an open connection, so the one to the former printer is closed.
+                if (Device.RuntimePlatform == Device.Android && device[1] != SettingsModel.BTPrinterAddress)
+                {
+                    CrossBluetooth.Current.Disconnect();
+                }
                 SettingsModel.BTPrinterName = device[0];
                 SettingsModel.BTPrinterAddress = device[1];
                 NotifyPropertyChanged(nameof(BTPrinterName));

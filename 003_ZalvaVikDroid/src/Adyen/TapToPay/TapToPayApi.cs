@@ -227,7 +227,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
                 }
 
                 // A cached reply that fails to decode is returned with its error and the
-                // CACHED_LOOKUP type, but FoundCachedResponse stays false.
+                // CachedLookup type, but FoundCachedResponse stays false.
                 response.ResponseType = AdyenRequestType.CachedLookup;
                 return response;
             }
