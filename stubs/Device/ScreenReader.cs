@@ -1,10 +1,10 @@
-// Reads the phone's screen as text: the page on top (the top modal page, else the main page, down through navigation,
-// tabbed and flyout pages to the current page), the popups over it, and what the phone shows over the app (other
-// apps, the camera scanner, dialogs). Walks the Forms visual tree (content, layout children, scroll views, frames,
-// grids in row order, table sections and cells, list and collection items made from their templates), skips what
-// is invisible, and numbers every input. It runs on the UI thread and makes the registered renderer of each control
-// that has one (HybridWebView -> HybridWebViewRenderer with its Android web view), as the platform does for what is
-// on screen.
+// Part of the device program (the phone stand-in). Reads the phone's screen as text: the page on top (the top
+// modal page, else the main page, down through navigation, tabbed and flyout pages to the current page), the popups
+// over it, and what the phone shows over the app (other apps, the camera scanner, dialogs). Walks the Forms visual
+// tree (content, layout children, scroll views, frames, grids in row order, table sections and cells, list and
+// collection items made from their templates), skips what is invisible, and numbers every input. It runs on the UI
+// thread and makes the registered renderer of each control that has one (HybridWebView -> HybridWebViewRenderer with
+// its Android web view), as the platform does for what is on screen.
 using System;
 using System.Collections;
 using System.Collections.Generic;
