@@ -76,19 +76,21 @@ namespace ZalvaVik.API.NFC
         public static void StopScanning()
         {
             if (!isScanning) return;
-            // The flag clears at once, but unsubscribing and stopping run later on the main
-            // thread.
+            // The flag clears and the handler is removed at once, but stopping runs later on the
+            // main thread unless scanning has started again.
             isScanning = false;
+            CrossNFC.Current.OnMessageReceived -= OnReceivedNFCScan;
             Device.BeginInvokeOnMainThread(() =>
             {
-                CrossNFC.Current.OnMessageReceived -= OnReceivedNFCScan;
-                CrossNFC.Current.StopListening();
+                if (!isScanning) CrossNFC.Current.StopListening();
             });
         }
 
         public static Task<NFCScanResult> ScanOne()
         {
+            taskSrc?.TrySetResult(null);
             taskSrc = new TaskCompletionSource<NFCScanResult>();
+            CrossNFC.Current.OnMessageReceived -= OnReceivedNFCScanOnce;
             CrossNFC.Current.OnMessageReceived += OnReceivedNFCScanOnce;
             CrossNFC.Current.StartListening();
             return taskSrc.Task;
