@@ -67,9 +67,8 @@ namespace ZalvaVik.Services
                 // A port of 0 means none was set, so it falls back to 9100, the usual raw print
                 // port.
                 if (pPort == 0) { pPort = 9100; }
-                // IPAddress.Parse throws on a malformed address, and this sits outside the try, so
-                // the exception reaches the caller and is not returned as a message.
-                IPAddress address = IPAddress.Parse(pIp);
+                // A malformed address is returned as a message rather than thrown to the caller.
+                if (!IPAddress.TryParse(pIp, out IPAddress address)) { return "Printer IP address it not valid"; }
                 int port = pPort;
 
                 try
@@ -227,7 +226,7 @@ namespace ZalvaVik.Services
                         Exception e = null;
                         // After WaitOne, the try/catch keeps any exception until Release has run,
                         // so a failing write cannot leave the semaphore held.
-                        droidSema.WaitOne();
+                        await Task.Run(() => droidSema.WaitOne());
                         try
                         {
                             // An existing connection is reused; the device address is only used
@@ -330,11 +329,11 @@ namespace ZalvaVik.Services
                                     if (!resultResponse.IsSuccessStatusCode)
                                     {
                                         action.Invoke(resultResponse.Content.ToString());
+                                        return;
                                     }
                                 }
                             }
-                            // This runs even after the failure callback above, so the caller can
-                            // get an error and then an empty success.
+                            // Reached only when no failure was reported above.
                             action.Invoke(string.Empty);
                         }
                         else
@@ -348,6 +347,10 @@ namespace ZalvaVik.Services
                     Log.Error(ex, "Error when using network print.");
                     action.Invoke(ex.Message);
                 }
+            }
+            else
+            {
+                action.Invoke(networkServiceError);
             }
         }
 
