@@ -29,7 +29,7 @@ namespace ZalvaVik.Services
         public static async Task<bool> SetAllPermissions()
         {
             bool callResult = true;
-            sema.WaitOne();
+            await Task.Run(() => sema.WaitOne());
             callResult &= await AskLocationPermission();
 
             callResult &= await AskCameraPermission();
