@@ -110,16 +110,17 @@ namespace ZalvaVik.Tests
         /// client page of BC or NAV on a phone, the POS page of the client type or the custom page ID, and the tenant.
         /// </summary>
         [Theory]
-        [InlineData("2", "1", "0", null, "phone?page=6150750&tenant=default&company=CRONUS%20Danmark")]
-        [InlineData("2", "1", "1", null, "phone?page=6150700&tenant=default&company=CRONUS%20Danmark")]
-        [InlineData("2", "1", "2", "50010", "phone?page=50010&tenant=default&company=CRONUS%20Danmark")]
-        [InlineData("3", "1", "0", null, "WebClient/phone.aspx?page=6150750&tenant=default&company=CRONUS%20Danmark")]
-        [InlineData("2", "0", "0", null, "?page=6150750&tenant=default&company=CRONUS%20Danmark")]
-        public void Job04_PosUrlBuiltFromQrSettings(string product, string view, string posClient, string customPage, string expected)
+        [InlineData("2", "1", "0", null, "CRONUS Danmark", "phone?page=6150750&tenant=default&company=CRONUS%20Danmark")]
+        [InlineData("2", "1", "1", null, "CRONUS Danmark", "phone?page=6150700&tenant=default&company=CRONUS%20Danmark")]
+        [InlineData("2", "1", "2", "50010", "CRONUS Danmark", "phone?page=50010&tenant=default&company=CRONUS%20Danmark")]
+        [InlineData("3", "1", "0", null, "CRONUS Danmark", "WebClient/phone.aspx?page=6150750&tenant=default&company=CRONUS%20Danmark")]
+        [InlineData("2", "0", "0", null, "CRONUS Danmark", "?page=6150750&tenant=default&company=CRONUS%20Danmark")]
+        [InlineData("2", "1", "0", null, "Smith & Sons", "phone?page=6150750&tenant=default&company=Smith%20%26%20Sons")]
+        public void Job04_PosUrlBuiltFromQrSettings(string product, string view, string posClient, string customPage, string company, string expected)
         {
             using (var phone = TestPhone.Start())
             {
-                TestPhone.ScanSetupQr(phone, TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, "CRONUS Danmark", product, view, posClient, customPage));
+                TestPhone.ScanSetupQr(phone, TestPhone.SetupQr(bc.ClientUrl, bc.WebServicesUrl, company, product, view, posClient, customPage));
 
                 Assert.Equal(bc.ClientUrl + expected, SettingsModel.NavPOSUrl);
                 Assert.Empty(phone.Crashes);

@@ -41,11 +41,11 @@ namespace ZalvaVik.Util
 
             // An existing query gets a separator so the page parameter joins it and does not run
             // into the last value.
-            if(uri.Query.Length > 1 && !uri.Query.EndsWith("&"))
-                uri.Query += "&";
+            if(uri.Query.TrimStart('?').Length > 0 && !uri.Query.EndsWith("&"))
+                uri.Query = uri.Query.TrimStart('?') + "&";
 
             // Add Page type (POS/Tablet)
-            uri.Query += $"page={PosClientTypes.PageID(posclienttype)}";
+            uri.Query = uri.Query.TrimStart('?') + $"page={PosClientTypes.PageID(posclienttype)}";
 
             // Add viewtype (tablet/phone etc...)
             if (product == NavProductType.Buisness_Central_SaaS)// BC (SaaS)
@@ -60,13 +60,13 @@ namespace ZalvaVik.Util
                 // carries it in the path instead.
                 uri.Path += ClientPage(viewType, product);
                 if (!string.IsNullOrEmpty(tenant))
-                    uri.Query += "&tenant=" + Uri.EscapeUriString(tenant);
+                    uri.Query = uri.Query.TrimStart('?') + "&tenant=" + Uri.EscapeDataString(tenant);
             }
 
 
             // Add company
             if (!string.IsNullOrEmpty(company))
-                uri.Query += "&company=" + Uri.EscapeUriString(company);
+                uri.Query = uri.Query.TrimStart('?') + "&company=" + Uri.EscapeDataString(company);
 
             return uri.ToString();
         }
@@ -88,8 +88,8 @@ namespace ZalvaVik.Util
             if (uri.Query.Equals(""))
                 uri.Query = "?";
 
-            if (uri.Query.Length > 1 && !uri.Query.EndsWith("&"))
-                uri.Query += "&";
+            if (uri.Query.TrimStart('?').Length > 0 && !uri.Query.EndsWith("&"))
+                uri.Query = uri.Query.TrimStart('?') + "&";
 
             // Add viewtype (tablet/phone etc...)
             if (product == NavProductType.Buisness_Central_SaaS)// BC (SaaS)
@@ -102,13 +102,13 @@ namespace ZalvaVik.Util
             {
                 uri.Path += ClientPage(viewType, product);
                 if (!string.IsNullOrEmpty(tenant))
-                    uri.Query += "&tenant=" + Uri.EscapeUriString(tenant);
+                    uri.Query = uri.Query.TrimStart('?') + "&tenant=" + Uri.EscapeDataString(tenant);
             }
 
 
             // Add company
             if (!string.IsNullOrEmpty(company))
-                uri.Query += "&company=" + Uri.EscapeUriString(company);
+                uri.Query = uri.Query.TrimStart('?') + "&company=" + Uri.EscapeDataString(company);
 
             return uri.ToString();
         }
@@ -126,12 +126,12 @@ namespace ZalvaVik.Util
                 if (productType != NavProductType.Dynamics_Nav)
                 {
                     //BC
-                    signOutUrl = $"{navUrl}/SignOut?tenant={navTenant}&company={navCompany}";
+                    signOutUrl = $"{navUrl}/SignOut?tenant={Uri.EscapeDataString(navTenant)}&company={Uri.EscapeDataString(navCompany)}";
                 }
                 else
                 {
                     //NAV
-                    signOutUrl = $"{navUrl}/SignOut.aspx?tenant={navTenant}&company={navCompany}";
+                    signOutUrl = $"{navUrl}/SignOut.aspx?tenant={Uri.EscapeDataString(navTenant)}&company={Uri.EscapeDataString(navCompany)}";
                 }
             }
 
