@@ -201,17 +201,19 @@ namespace ZalvaVik.ViewModels.POS.FindItem
                 }
             }
 
+            // only update views that are assigned; the session and assignedViews are read here,
+            // on the tracking thread, while the callback runs
+            var updates = session.TrackedBarcodes
+                .Where(trackedCode => this.assignedViews.ContainsKey(trackedCode.Key))
+                .Select(trackedCode => new KeyValuePair<FindItemOverlay, TrackedBarcode>(this.assignedViews[trackedCode.Key], trackedCode.Value))
+                .ToList();
             // Visibility changes touch Xamarin.Forms views, so they run on the main thread. The
             // call is not awaited, so this handler returns before they apply.
             Device.InvokeOnMainThreadAsync(() =>
             {
-                foreach (KeyValuePair<int, TrackedBarcode> trackedCode in session.TrackedBarcodes)
+                foreach (KeyValuePair<FindItemOverlay, TrackedBarcode> update in updates)
                 {
-                    // only update views that are assigned
-                    if (this.assignedViews.ContainsKey(trackedCode.Key))
-                    {
-                        this.assignedViews[trackedCode.Key].IsVisible = !this.ShouldHideOverlay(trackedCode.Value);
-                    }
+                    update.Key.IsVisible = !this.ShouldHideOverlay(update.Value);
                 }
             });
         }
