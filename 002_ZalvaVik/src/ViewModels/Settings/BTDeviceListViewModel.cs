@@ -47,7 +47,8 @@ namespace ZalvaVik.ViewModels.Settings
                     _selectedDevice = value;
                     // Called before the change notice, so the message is sent and the page popped
                     // before bindings see the new selection.
-                    HandleSelectedItem();
+                    if (value != null)
+                        HandleSelectedItem();
                     NotifyPropertyChanged("SelectedDevice");
                 }
             }
