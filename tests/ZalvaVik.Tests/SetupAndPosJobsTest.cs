@@ -145,6 +145,10 @@ namespace ZalvaVik.Tests
                 Assert.Equal("/BC/WS/SystemService", request.Path);
                 Assert.Equal("default", request.Tenant);
 
+                // Pulling the list down fetches it again.
+                phone.Execute("refresh");
+                Assert.True(phone.WaitFor(_ => bc.Requests.Count(r => r.Operation == "Companies") == 2, Short));
+
                 screen = phone.Execute("tap Shop North");
                 Assert.Contains("=== BCAccountSettingsPage ===", screen);
                 Assert.Contains("(Company) Shop North", screen);

@@ -72,18 +72,20 @@ namespace ZalvaVik.ViewModels.Settings
         }
 
         /// <summary>
-        /// While IsRefreshing is true, later calls return at once, so the load and refresh commands
+        /// While a fetch is running, later calls return at once, so the load and refresh commands
         /// never run two fetches together.
         /// </summary>
         private async Task LoadCompanies()
         {
-            if (IsRefreshing)
+            if (isRunning)
             {
                 return;
             }
 
             IsRefreshing = true;
 
+            // Setting IsRefreshing makes the refresh view run RefreshCommand, which may have
+            // started the fetch already.
             if (isRunning)
             {
                 return;
