@@ -69,6 +69,12 @@ namespace ZalvaVik.Tests
                 phone.Execute("nfc 0490AB 01020304");
                 Assert.Equal("{\"IsSuccessful\":true,\"Result\":{\"Id\":\"0490AB\",\"HexBytes\":\"01-02-03-04"
                     + string.Concat(Enumerable.Repeat("-00", 12)) + "\"},\"ErrorMessage\":null}", Returned(call.Result));
+
+                // A blank tag gives no data, and the page is told so.
+                call = Task.Run(() => phone.Execute("js invokeFunction {\"FunctionName\":\"NFC_SCAN\"}"));
+                Assert.True(phone.WaitFor(s => s.Contains("--- loading: Scanning for NFC... ---"), Short));
+                phone.Execute("nfc 0490AC");
+                Assert.Equal("{\"IsSuccessful\":false,\"Result\":{\"Id\":\"0490AC\",\"HexBytes\":\"\"},\"ErrorMessage\":\"No NFC tag data was read\"}", Returned(call.Result));
                 Assert.Empty(phone.Crashes);
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using Honeywell.AIDC.CrossPlatform;
 using Xunit;
 using ZalvaVik.Device;
@@ -61,6 +62,13 @@ namespace ZalvaVik.Tests
 
                     Assert.DoesNotContain("no scanner took the code", screen);
                     Assert.Contains($"handleBarcodeDragonGlass('{code}')", screen);
+
+                    // Another app in front and back again: the scanner still reaches the page.
+                    phone.Execute("js {\"RequestMethod\":\"SHOPASSISTANT\"}");
+                    phone.Execute("result result_key SALE-0042");
+                    screen = phone.Execute($"scan {source} {scanned}");
+                    Assert.DoesNotContain("no scanner took the code", screen);
+                    Assert.Equal(2, Regex.Matches(screen, Regex.Escape($"handleBarcodeDragonGlass('{code}')")).Count);
                     Assert.Empty(phone.Crashes);
                 }
             }

@@ -50,6 +50,7 @@ namespace ZalvaVik.Views.POS
         private FindItemPage _findItemPage;
 
         BarcodeReader mSelectedReader = null;
+        private bool _scannerClosed;
 
         static Serilog.ILogger Log
         {
@@ -82,8 +83,8 @@ namespace ZalvaVik.Views.POS
             Log.Debug("Opened page: {Page}", typeof(PosPage));
 
   
-            // The scanner is bound once per construction. OnDisappearing releases it through
-            // CloseScannerType.
+            // The scanner is bound on construction. OnDisappearing releases it through
+            // CloseScannerType, and OnAppearing binds it again.
             SetupScannerType();
         }
 
@@ -94,6 +95,11 @@ namespace ZalvaVik.Views.POS
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            if (_scannerClosed)
+            {
+                _scannerClosed = false;
+                SetupScannerType();
+            }
             webViewElement.Focus();
         }
 
@@ -101,6 +107,7 @@ namespace ZalvaVik.Views.POS
         {
             base.OnDisappearing();
             CloseScannerType();
+            _scannerClosed = true;
         }
 
         protected override bool OnBackButtonPressed()
@@ -452,9 +459,9 @@ namespace ZalvaVik.Views.POS
                         jsonResult.ErrorMessage = "Operation was cancelled";
                         jsonResult.Result = new NFCScanResult { Id = "", HexBytes = "" };
                     }
-                    else
+                    else if (!jsonResult.IsSuccessful)
                     {
-                        jsonResult.IsSuccessful = true;
+                        jsonResult.ErrorMessage = "No NFC tag data was read";
                     }
 
                     Log.Debug(Commands.NFC_SCAN + ": {0}", JsonConvert.SerializeObject(jsonResult));
