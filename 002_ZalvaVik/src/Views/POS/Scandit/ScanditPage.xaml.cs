@@ -22,6 +22,11 @@ namespace ZalvaVik.Views.POS.Scandit
         {
             base.OnAppearing();
 
+            if (BindingContext == null)
+            {
+                BindingContext = new ScanditPageViewModel(Navigation);
+            }
+
             // A fresh view and overlay are built on every appearance, because OnDisappearing
             // clears the layout.
             var dataCaptureView = new DataCaptureView();
@@ -43,8 +48,7 @@ namespace ZalvaVik.Views.POS.Scandit
 
         /// <summary>
         /// Leaving the page removes the camera view, disposes the view model and drops the binding
-        /// context, so the page can't reappear with a working scanner; OnAppearing would throw on
-        /// the null binding context.
+        /// context; OnAppearing builds a new view model when the page appears again.
         /// </summary>
         protected override void OnDisappearing()
         {
