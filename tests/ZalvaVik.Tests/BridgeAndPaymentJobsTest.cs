@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -240,7 +241,8 @@ namespace ZalvaVik.Tests
                 Assert.True(phone.WaitFor(s => s.Contains("dat=https://www.adyen.com/test/nexo?request="), Short));
                 var link = Regex.Match(phone.Screen(), @"dat=(\S+)").Groups[1].Value;
                 var query = link.Substring(link.IndexOf('?') + 1).Split('&');
-                var request = Encoding.UTF8.GetString(Convert.FromBase64String(QueryValue(query, "request")));
+                // The app decodes the query value as a form value, a plus sign as a space.
+                var request = Encoding.UTF8.GetString(Convert.FromBase64String(WebUtility.UrlDecode(QueryValue(query, "request"))));
                 var answer = http.PostAsync(terminal.NexoUrl, new StringContent(request)).Result.Content.ReadAsStringAsync().Result;
                 var returnUrl = Uri.UnescapeDataString(QueryValue(query, "returnUrl"));
                 Assert.Equal("valvavompos://com.valvavo.mpos/tap-to-pay/terminalapirequest", returnUrl);

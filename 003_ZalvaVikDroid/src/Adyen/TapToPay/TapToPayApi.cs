@@ -187,7 +187,7 @@ namespace ZalvaVik.Droid.Adyen.TapToPay
             string base64Encoded = System.Convert.ToBase64String(plainTextBytes);
 
             string baseUrl = req.IsLiveEnvironment ? AdyenClient.ADYEN_APPLINK_BASE_LIVE : AdyenClient.ADYEN_APPLINK_BASE_TEST;
-            string url = $"{baseUrl}nexo?request={base64Encoded}&returnUrl={AdyenClient.MERCHANT_SCHEME}/terminalapirequest";
+            string url = $"{baseUrl}nexo?request={System.Uri.EscapeDataString(base64Encoded)}&returnUrl={AdyenClient.MERCHANT_SCHEME}/terminalapirequest";
             Android.Net.Uri uri = Android.Net.Uri.Parse(url);
 
             var result = await AdyenClient.SendIntentAsync(uri);
