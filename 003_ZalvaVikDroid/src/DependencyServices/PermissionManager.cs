@@ -117,8 +117,8 @@ namespace ZalvaVik.Droid.DependencyServices
                 return await Task.FromResult(true);
             }
 
-            // Blocks the calling thread until any earlier prompt has finished.
-            Semaphore.WaitOne();
+            // Waits, without blocking the calling thread, until any earlier prompt has finished.
+            await Task.Run(() => Semaphore.WaitOne());
 
             s_SRC = new TaskCompletionSource<bool>();
             // The source is replaced only after the semaphore is taken, so a running request's
