@@ -103,7 +103,9 @@ namespace ZalvaVik.Droid {
 
             AdyenClient.Init(this);
 
+#if DEBUG
             Android.Webkit.WebView.SetWebContentsDebuggingEnabled(true);
+#endif
 
             CrossNFC.Init(this);
 
@@ -199,14 +201,16 @@ namespace ZalvaVik.Droid {
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data) {
             base.OnActivityResult(requestCode, resultCode, data);
             Log.Verbose("Activity.OnActivityResult");
-            // Only results for RequestCode with Result.Ok complete the pending task; a cancelled
-            // or failed launch leaves that task waiting indefinitely.
+            // Results for RequestCode with Result.Ok complete the pending task with the returned
+            // value; a cancelled or failed launch completes it with null.
             if (requestCode == RequestCode && resultCode == Result.Ok) {
                 string result = data?.GetStringExtra("result_key") ?? "No result returned";
 
                 // SetResult throws if this source was already completed, so a repeated result for
                 // the same launch would raise here.
                 _tcs?.SetResult(result);
+            } else if (requestCode == RequestCode) {
+                _tcs?.TrySetResult(null);
             }
 
             // Every result, including the launch results above, is also passed on so a pending

@@ -119,6 +119,12 @@ namespace ZalvaVik.Tests
                 Assert.Contains("=== PosPage ===", screen);
                 Assert.DoesNotContain("--- loading", screen);
                 Assert.DoesNotContain("--- alert", screen);
+
+                // Leaving the WMS app with back returns no answer, and the POS page is free again.
+                phone.Execute("js {\"RequestMethod\":\"SHOPASSISTANT\"}");
+                screen = phone.Execute("back");
+                Assert.Contains("=== PosPage ===", screen);
+                Assert.DoesNotContain("--- loading", screen);
                 Assert.Empty(phone.Crashes);
             }
         }
