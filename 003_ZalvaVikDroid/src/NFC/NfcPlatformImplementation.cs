@@ -65,7 +65,7 @@ namespace ZalvaVik.Droid.NFC
                 var callback = new NfcReaderCallback(singleScanMode); // Pass the singleScan parameter
                 // Only NFC-A tags are polled, and the NDEF check is skipped so the tag reaches the
                 // callback raw.
-                _nfcAdapter.EnableReaderMode(activity, callback, NfcReaderFlags.NfcA | NfcReaderFlags.SkipNdefCheck, null);
+                _nfcAdapter?.EnableReaderMode(activity, callback, NfcReaderFlags.NfcA | NfcReaderFlags.SkipNdefCheck, null);
             });
         }
 
