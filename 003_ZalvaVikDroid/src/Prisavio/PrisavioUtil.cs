@@ -20,8 +20,8 @@ namespace ZalvaVik.Droid.Prisavio
         }
         /// <summary>
         /// Converts a major amount to minor units using the currency's fraction digits, for example
-        /// 12.34 EUR with 2 digits gives 1234. The cast truncates, so a binary rounding error such
-        /// as 1233.999 becomes 1233.
+        /// 12.34 EUR with 2 digits gives 1234. The value is rounded to the nearest minor unit, so a
+        /// binary rounding error such as 1233.999 becomes 1234.
         /// </summary>
         public static Amount GetAmount(double priceamount, string _currency)
         {
@@ -34,7 +34,7 @@ namespace ZalvaVik.Droid.Prisavio
 
             double value = priceamount * Math.Pow(10, currency.DefaultFractionDigits);
 
-            return new Amount((long)value, currency);
+            return new Amount((long)Math.Round(value), currency);
         }
 
         public static Integrator GetIntegrator(PrisavioPOSRequest model)
