@@ -73,7 +73,7 @@ namespace ZalvaVik.Droid.Render
             if (e.OldElement != null)
             {
                 Control.RemoveJavascriptInterface("jsBridge");
-                ((HybridWebView)Element).Cleanup();
+                ((HybridWebView)e.OldElement).Cleanup();
             }
 
             if (e.NewElement != null)
@@ -106,7 +106,7 @@ namespace ZalvaVik.Droid.Render
                 Control.Settings.AllowContentAccess = true;
                 Control.Settings.AllowFileAccess = true;
 
-                Control.Settings.MixedContentMode = MixedContentHandling.AlwaysAllow;
+                Control.Settings.MixedContentMode = MixedContentHandling.CompatibilityMode;
 
                 // Append mpos string to UserAgent => referer = some.domain.com/ mpos android/1.x/.../...
                 Control.Settings.UserAgentString = Control.Settings.UserAgentString + " mpos";
