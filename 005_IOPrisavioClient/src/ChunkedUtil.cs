@@ -76,11 +76,11 @@ namespace IO.Prisavio.Client {
 
         public static bool ProcessChunks<T>([NotNull] IChunkable chunkable, [MaybeNull] IList<T> list, [MaybeNull] IChunkedListChunk chunk, [NotNull] ChunkCallback<T> callback)
         where T : class, IJavaObject
-        => ProcessChunks(chunkable, list is IList ? (IList)list : new List<T>(list), chunk, (IChunkCallback)callback);
+        => ProcessChunks(chunkable, list == null || list is IList ? (IList)list : new List<T>(list), chunk, (IChunkCallback)callback);
 
         public static bool ProcessChunks<T>([NotNull] IChunkable chunkable, [MaybeNull] IList<T> list, [MaybeNull] IChunkedListChunk chunk, [NotNull] ChunkCallbackIndexed<T> callback)
         where T : class, IJavaObject
-        => ProcessChunks(chunkable, list is IList ? (IList)list : new List<T>(list), chunk, (IChunkCallbackIndexed)callback);
+        => ProcessChunks(chunkable, list == null || list is IList ? (IList)list : new List<T>(list), chunk, (IChunkCallbackIndexed)callback);
 
         [Register("asChunked", "(Lio/prisavio/client/Chunkable;Ljava/util/List;)Lio/prisavio/client/ChunkedList;", "")]
         [JavaTypeParameters(new string[] { "T" })]
