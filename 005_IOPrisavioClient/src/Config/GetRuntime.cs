@@ -123,9 +123,11 @@ namespace IO.Prisavio.Client.Config {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			// Unlike the instance overloads on GetRuntimeCaller, these static forwards do not call
+			// Like the instance overloads on GetRuntimeCaller, these static forwards call
 			// KeepAlive on their arguments after the JNI call.
 			bool __rm = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			return __rm;
 		}
 
@@ -141,6 +143,9 @@ namespace IO.Prisavio.Client.Config {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			bool __rm = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
 			return __rm;
 		}
 	}
