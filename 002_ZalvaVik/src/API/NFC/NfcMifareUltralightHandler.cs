@@ -55,7 +55,9 @@ namespace ZalvaVik.API.NFC
 
         public static async Task<NFCScanRawData> ScanOne()
         {
-            // The task completes only through OnReceivedNFCScanOnce or CancelScanOne.
+            // The task completes only through OnReceivedNFCScanOnce or CancelScanOne; a scan that
+            // is still waiting is cancelled by the next one.
+            taskSrc?.TrySetCanceled();
             taskSrc = new TaskCompletionSource<NFCScanRawData>();
 
             DependencyService.Get<INfcPlatform>()?.StartSingleScan();
