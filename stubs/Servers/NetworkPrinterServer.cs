@@ -1,4 +1,4 @@
-// Stand-in for a network receipt printer as the app's PrintService (002 Services/NetworkService.2.cs)
+// Stand-in for a network receipt printer as the app's PrintService (002 Services/PrintService.cs)
 // reaches it: a raw TCP socket (WIFI and FILE print, port 9100 by default) and HTTP POST (POST print,
 // answered like an Epson ePOS printer). Every job is kept in memory and written to a file.
 using System;
