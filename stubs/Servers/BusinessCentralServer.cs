@@ -1,5 +1,5 @@
-// Stand-in for the Business Central / NAV SOAP web services the app calls in IxveVex (002
-// API/Http/IxveVex.cs): SystemService "Companies" and the company's "mpos_service" codeunit
+// Stand-in for the Business Central / NAV SOAP web services the app calls in BcSoapAPI (002
+// API/Http/BcSoapAPI.cs): SystemService "Companies" and the company's "mpos_service" codeunit
 // (GetCompanyInfo, GetBarcodeInventorySmallView, GetBarcodeInventoryLargeView,
 // GetAdyenTapToPayBoardingToken), answered from a BcData set. The web client's sign-in, at the
 // same address, is in BusinessCentralWebClient.cs.

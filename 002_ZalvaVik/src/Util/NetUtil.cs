@@ -331,11 +331,11 @@ namespace ZalvaVik.Services {
 
                 if (!useBig)
                 {
-                    response = await API.Http.IxveVex.GetBarcodeInfoSmall(barcode);
+                    response = await API.Http.BcSoapAPI.GetBarcodeInfoSmall(barcode);
                 }
                 else
                 {
-                    response = await API.Http.IxveVex.GetBarcodeInfoLarge(barcode);
+                    response = await API.Http.BcSoapAPI.GetBarcodeInfoLarge(barcode);
                 }
 
                 dataStore.TryAdd(barcode, response);

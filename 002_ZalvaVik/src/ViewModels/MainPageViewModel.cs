@@ -104,8 +104,8 @@ namespace ZalvaVik.ViewModels
             {
                 await SetDeviceInfo();
 
-                // IxveVex logs a failure itself; the picture fetched before is then kept.
-                var companyInfo = await IxveVex.GetCompanyInfoAsync();
+                // BcSoapAPI logs a failure itself; the picture fetched before is then kept.
+                var companyInfo = await BcSoapAPI.GetCompanyInfoAsync();
                 if (companyInfo.IsOk && !string.IsNullOrEmpty(companyInfo.Value?.Base64Image))
                 {
                     SettingsModel.Logo = companyInfo.Value.Base64Image;

@@ -74,7 +74,7 @@ namespace ZalvaVik.API.Http
                 var content = await r.Content.ReadAsStringAsync();
                 try
                 {
-                    var errorFree = IxveVex.SoapXmlContainsError(XDocument.Parse(content), out string error);
+                    var errorFree = BcSoapAPI.SoapXmlContainsError(XDocument.Parse(content), out string error);
                     // The variable is true when a fault exists, so this flips it: fault means no
                     // retry.
                     returnValue = !errorFree;

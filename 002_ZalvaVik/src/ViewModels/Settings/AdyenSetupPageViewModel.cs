@@ -182,7 +182,7 @@ namespace ZalvaVik.ViewModels.Settings
                 string boardingToken;
                 // The request token from the boarding check is exchanged through the backend API
                 // for the token the boarding call needs.
-                var tokenResponse = await IxveVex.GetAdyenTapToPayBoardingToken(isBoardedResponse.IsBoardedResponse.BoardingRequestToken);
+                var tokenResponse = await BcSoapAPI.GetAdyenTapToPayBoardingToken(isBoardedResponse.IsBoardedResponse.BoardingRequestToken);
                 // Refreshes before the token check, so the page is redrawn even when fetching the
                 // token fails.
                 Refresh();

@@ -93,7 +93,7 @@ namespace ZalvaVik.ViewModels.Settings
 
             isRunning = true;
 
-            var result = await IxveVex.GetCompaniesAsync();
+            var result = await BcSoapAPI.GetCompaniesAsync();
 
             // A null result shows the alert and keeps the current list.
             if (result == null)

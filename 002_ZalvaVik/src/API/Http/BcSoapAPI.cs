@@ -22,12 +22,12 @@ namespace ZalvaVik.API.Http
     /// SOAP calls against Business Central or NAV web services. Most methods log and return null on
     /// failure; the Result-returning ones return the error text instead.
     /// </summary>
-    public class IxveVex 
+    public class BcSoapAPI 
     {
         private const string authFailTitle = "Unauthorized";
         private const string authFailMessage = "The specified user name or password is not correct, or you do not have a valid user account in Dynamics 365 Business Central.";
 
-        private static ILogger Log { get => Serilog.Log.Logger.ForContext<IxveVex>(); }
+        private static ILogger Log { get => Serilog.Log.Logger.ForContext<BcSoapAPI>(); }
 
         [Obsolete("SOAP Data will be deperecated in future. MAke OData/REST APi PAges in Bc and here.")]
         public static async Task<IEnumerable<CompaniesModel>> GetCompaniesAsync()
