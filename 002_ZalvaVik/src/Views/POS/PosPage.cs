@@ -70,9 +70,9 @@ namespace ZalvaVik.Views.POS
             vm = (PosPageViewModel)this.BindingContext;
             // These are static, so they hold the values of the most recently constructed page and
             // are shared by every instance.
-            _deviceNo = ((PosPageViewModel)BindingContext).DeviceNo;
-            _bTPrinterAddress = ((PosPageViewModel)BindingContext).BTPrinterAddress;
-            _clientType = ((PosPageViewModel)BindingContext).POSClientType;
+            _deviceNo = vm.DeviceNo;
+            _bTPrinterAddress = vm.BTPrinterAddress;
+            _clientType = vm.POSClientType;
 
             // The action and function handlers let page script call into the app. The action
             // handler returns nothing, and the function handler returns JSON.
