@@ -33,9 +33,11 @@ namespace IO.Prisavio.Client {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				// Unlike the factory overloads, there is no GC.KeepAlive here, so a caller should
-				// keep its reference to the callback until the call returns.
-				return global::Java.Lang.Object.GetObject<IO.Prisavio.Client.IClientHandler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_of_Lkotlin_jvm_functions_Function3_, __args), JniHandleOwnership.TransferLocalRef);
+				// Like the factory overloads, GC.KeepAlive is called here after the call, so the
+				// callback stays reachable until the call returns.
+				var __rm = global::Java.Lang.Object.GetObject<IO.Prisavio.Client.IClientHandler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_of_Lkotlin_jvm_functions_Function3_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 			}
 		}
@@ -54,7 +56,10 @@ namespace IO.Prisavio.Client {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				return global::Java.Lang.Object.GetObject<IO.Prisavio.Client.IClientHandler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_of_Lkotlin_jvm_functions_Function3_Lkotlin_jvm_functions_Function2_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<IO.Prisavio.Client.IClientHandler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_of_Lkotlin_jvm_functions_Function3_Lkotlin_jvm_functions_Function2_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				return __rm;
 			} finally {
 			}
 		}

@@ -21,6 +21,9 @@ namespace IO.Prisavio.Client {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
 				JNIEnv.CallStaticVoidMethod  (class_ref, id_a_Lkotlin_jvm_functions_Function1_Lio_prisavio_client_Capabilities_Lio_prisavio_client_Failure_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				global::System.GC.KeepAlive (p2);
 			} finally {
 			}
 		}

@@ -57,6 +57,7 @@ namespace IO.Prisavio.Client
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			global::IO.Prisavio.Client.IFailureHandler __rsval = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IFailureHandler> (JNIEnv.CallStaticObjectMethod  (class_ref, id_of_Lio_prisavio_client_FailureHandlerOnFailure_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
 			return __rsval;
 		}
 

@@ -44,9 +44,11 @@ namespace IO.Prisavio.Client {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			// Unlike the Factory overloads, no GC.KeepAlive follows this call, so callers should
-			// keep p0 and p1 reachable until it returns.
+			// Like the Factory overloads, GC.KeepAlive follows this call, so p0 and p1 stay
+			// reachable until it returns.
 			native_result = JNIEnv.CallStaticObjectMethod  (class_ref, id_of_Lio_prisavio_client_RequestHandlerOnRequest_Lio_prisavio_client_RequestHandlerOnRequestOptions_, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			// A null Java result comes back as null, matching the nullable return type.
 			return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequestHandler>(native_result, JniHandleOwnership.TransferLocalRef);
 		}
@@ -63,6 +65,7 @@ namespace IO.Prisavio.Client {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			native_result = JNIEnv.CallStaticObjectMethod  (class_ref, id_of_Lio_prisavio_client_RequestHandlerOnRequestOptions_, __args);
+			global::System.GC.KeepAlive (p0);
 			return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequestHandler>(native_result, JniHandleOwnership.TransferLocalRef);
 		}
 

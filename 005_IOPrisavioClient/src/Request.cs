@@ -93,7 +93,9 @@ namespace IO.Prisavio.Client {
 				// wrapper would point at a freed reference. A null Java result comes back as a
 				// null wrapper, so callers of the Long-returning methods must check for null
 				// before unboxing.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 			}
 		}
@@ -112,7 +114,10 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_content_Intent_Ljava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_content_Intent_Ljava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				return __rm;
 			} finally {
 			}
 		}
@@ -128,7 +133,9 @@ namespace IO.Prisavio.Client {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 			}
 		}
@@ -145,7 +152,10 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_os_Bundle_Ljava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_age_Landroid_os_Bundle_Ljava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				return __rm;
 			} finally {
 			}
 		}
@@ -166,7 +176,9 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_content_Intent_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_content_Intent_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				// Deleting in finally also frees the key string when the Java call throws. It runs
 				// after the result has already been wrapped, so the returned object does not
@@ -191,7 +203,9 @@ namespace IO.Prisavio.Client {
 			// has the same width, so no value is narrowed.
 			__args [2] = new JValue (p2);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_content_Intent_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_content_Intent_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -213,7 +227,10 @@ namespace IO.Prisavio.Client {
 			// The TimeUnit goes in the last slot, matching its position after J in the descriptor.
 			__args [3] = new JValue (p3);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_content_Intent_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_content_Intent_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -232,7 +249,9 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_os_Bundle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_os_Bundle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -250,7 +269,9 @@ namespace IO.Prisavio.Client {
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_os_Bundle_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_os_Bundle_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -269,7 +290,10 @@ namespace IO.Prisavio.Client {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_os_Bundle_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Android.OS.PersistableBundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBundle_Landroid_os_Bundle_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -288,7 +312,9 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_content_Intent_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_content_Intent_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -308,7 +334,9 @@ namespace IO.Prisavio.Client {
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_content_Intent_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_content_Intent_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -328,7 +356,10 @@ namespace IO.Prisavio.Client {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_content_Intent_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_content_Intent_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -347,7 +378,9 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_os_Bundle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_os_Bundle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -365,7 +398,9 @@ namespace IO.Prisavio.Client {
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_os_Bundle_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_os_Bundle_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -384,7 +419,10 @@ namespace IO.Prisavio.Client {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			try {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_os_Bundle_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getLong_Landroid_os_Bundle_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -406,7 +444,9 @@ namespace IO.Prisavio.Client {
 				// The returned local reference is released by GetString because of
 				// TransferLocalRef, so it is not deleted in the finally block. Only the argument
 				// string is deleted there.
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_content_Intent_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_content_Intent_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -426,7 +466,9 @@ namespace IO.Prisavio.Client {
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_content_Intent_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_content_Intent_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -447,7 +489,10 @@ namespace IO.Prisavio.Client {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_content_Intent_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_content_Intent_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -465,7 +510,9 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_os_Bundle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_os_Bundle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -483,7 +530,9 @@ namespace IO.Prisavio.Client {
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_os_Bundle_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_os_Bundle_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -502,7 +551,10 @@ namespace IO.Prisavio.Client {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_os_Bundle_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getString_Landroid_os_Bundle_Ljava_lang_String_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -521,7 +573,9 @@ namespace IO.Prisavio.Client {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 			}
 		}
@@ -537,7 +591,9 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 			}
 		}
@@ -554,7 +610,10 @@ namespace IO.Prisavio.Client {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				return __rm;
 			} finally {
 			}
 		}
@@ -573,7 +632,10 @@ namespace IO.Prisavio.Client {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_JLjava_util_concurrent_TimeUnit_Z, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_content_Intent_JLjava_util_concurrent_TimeUnit_Z, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				return __rm;
 			} finally {
 			}
 		}
@@ -589,7 +651,9 @@ namespace IO.Prisavio.Client {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 			}
 		}
@@ -605,7 +669,9 @@ namespace IO.Prisavio.Client {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_J, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_J, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __rm;
 			} finally {
 			}
 		}
@@ -622,7 +688,10 @@ namespace IO.Prisavio.Client {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_JLjava_util_concurrent_TimeUnit_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				return __rm;
 			} finally {
 			}
 		}
@@ -640,7 +709,10 @@ namespace IO.Prisavio.Client {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			try {
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_JLjava_util_concurrent_TimeUnit_Z, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toString_Landroid_os_Bundle_JLjava_util_concurrent_TimeUnit_Z, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				return __rm;
 			} finally {
 			}
 		}

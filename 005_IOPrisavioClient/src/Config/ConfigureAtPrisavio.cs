@@ -262,6 +262,8 @@ namespace IO.Prisavio.Client.Config
 			// ownership to the wrapper. A null Java result comes back as null even though the
 			// declared return type is not nullable.
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			return __rm;
 		}
 
@@ -276,6 +278,9 @@ namespace IO.Prisavio.Client.Config
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_Locale_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
 			return __rm;
 		}
 
@@ -292,6 +297,10 @@ namespace IO.Prisavio.Client.Config
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_Locale_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
 			return __rm;
 		}
 
@@ -309,6 +318,11 @@ namespace IO.Prisavio.Client.Config
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_Locale_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
 			return __rm;
 		}
 

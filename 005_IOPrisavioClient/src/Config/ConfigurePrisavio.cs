@@ -58,6 +58,9 @@ namespace IO.Prisavio.Client.Config {
 			// Java method returns null, the result is null, even though the declared type is not
 			// nullable.
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
 			return __rm;
 		}
 		
@@ -79,6 +82,9 @@ namespace IO.Prisavio.Client.Config {
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (p3);
 				var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				global::System.GC.KeepAlive (p3);
 				return __rm;
 			} finally {
 				// Deleting a zero handle, which comes from a null p2, is a no-op. The Java side
@@ -106,6 +112,10 @@ namespace IO.Prisavio.Client.Config {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -133,6 +143,11 @@ namespace IO.Prisavio.Client.Config {
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
 				var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigurePrisavioOnStore_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
+				global::System.GC.KeepAlive (p5);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -156,6 +171,9 @@ namespace IO.Prisavio.Client.Config {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_domain_Store_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
 			return __rm;
 		}
 		
@@ -172,6 +190,10 @@ namespace IO.Prisavio.Client.Config {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_domain_Store_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
 			return __rm;
 		}
 		
@@ -189,6 +211,11 @@ namespace IO.Prisavio.Client.Config {
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_domain_Store_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
 			return __rm;
 		}
 		
@@ -210,6 +237,8 @@ namespace IO.Prisavio.Client.Config {
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
 				return __rm;
 			} finally {
 				// Releases the string made for p1 on both the return path and the exception path.
@@ -232,6 +261,9 @@ namespace IO.Prisavio.Client.Config {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -255,6 +287,10 @@ namespace IO.Prisavio.Client.Config {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				var __rm = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

@@ -35,7 +35,10 @@ namespace IO.Prisavio.Client.Config
 			JValue* args = stackalloc JValue[2];
 			args[0] = new JValue(p0);
 			args[1] = new JValue(p1);
-			return JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, args);
+			var __rm = JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, args);
+			global::System.GC.KeepAlive(p0);
+			global::System.GC.KeepAlive(p1);
+			return __rm;
 		}
 
 		[Register("call", "(Lio/prisavio/client/config/ConfigManager;Lio/prisavio/client/PrisavioKeyType;Lio/prisavio/client/CallerCallback;)Z", "")]
@@ -47,7 +50,11 @@ namespace IO.Prisavio.Client.Config
 			args[0] = new JValue(p0);
 			args[1] = new JValue(p1);
 			args[2] = new JValue(p2);
-			return JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_PrisavioKeyType_Lio_prisavio_client_CallerCallback_, args);
+			var __rm = JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_PrisavioKeyType_Lio_prisavio_client_CallerCallback_, args);
+			global::System.GC.KeepAlive(p0);
+			global::System.GC.KeepAlive(p1);
+			global::System.GC.KeepAlive(p2);
+			return __rm;
 		}
 
 		[Register("call", "(Lio/prisavio/client/config/ConfigManager;Lio/prisavio/client/PrisavioKeyType;Ljava/lang/Long;Lio/prisavio/client/CallerCallback;)Z", "")]
@@ -60,7 +67,12 @@ namespace IO.Prisavio.Client.Config
 			args[1] = new JValue(p1);
 			args[2] = new JValue(p2);
 			args[3] = new JValue(p3);
-			return JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_PrisavioKeyType_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, args);
+			var __rm = JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_PrisavioKeyType_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, args);
+			global::System.GC.KeepAlive(p0);
+			global::System.GC.KeepAlive(p1);
+			global::System.GC.KeepAlive(p2);
+			global::System.GC.KeepAlive(p3);
+			return __rm;
 		}
 
 		static IntPtr class_ref = JNIEnv.FindClass("io/prisavio/client/config/GetPrisavioKey");

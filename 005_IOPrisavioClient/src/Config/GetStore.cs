@@ -36,7 +36,10 @@ namespace IO.Prisavio.Client.Config
 			JValue* args = stackalloc JValue[2];
 			args[0] = new JValue(p0);
 			args[1] = new JValue(p1);
-			return JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, args);
+			bool result = JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, args);
+			global::System.GC.KeepAlive(p0);
+			global::System.GC.KeepAlive(p1);
+			return result;
 		}
 
 		[Register("call", "(Lio/prisavio/client/config/ConfigManager;Ljava/lang/String;Lio/prisavio/client/CallerCallback;)Z", "")]
@@ -51,7 +54,10 @@ namespace IO.Prisavio.Client.Config
 				args[0] = new JValue(p0);
 				args[1] = new JValue(native_p1);
 				args[2] = new JValue(p2);
-				return JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, args);
+				bool result = JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, args);
+				global::System.GC.KeepAlive(p0);
+				global::System.GC.KeepAlive(p2);
+				return result;
 			}
 			finally
 			{
@@ -72,7 +78,11 @@ namespace IO.Prisavio.Client.Config
 				args[1] = new JValue(native_p1);
 				args[2] = new JValue(p2);
 				args[3] = new JValue(p3);
-				return JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, args);
+				bool result = JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, args);
+				global::System.GC.KeepAlive(p0);
+				global::System.GC.KeepAlive(p2);
+				global::System.GC.KeepAlive(p3);
+				return result;
 			}
 			finally
 			{
@@ -94,7 +104,12 @@ namespace IO.Prisavio.Client.Config
 				args[2] = new JValue(p2);
 				args[3] = new JValue(p3);
 				args[4] = new JValue(p4);
-				return JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Long_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, args);
+				bool result = JNIEnv.CallStaticBooleanMethod(class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Long_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, args);
+				global::System.GC.KeepAlive(p0);
+				global::System.GC.KeepAlive(p2);
+				global::System.GC.KeepAlive(p3);
+				global::System.GC.KeepAlive(p4);
+				return result;
 			}
 			finally
 			{

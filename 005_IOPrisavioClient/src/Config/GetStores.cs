@@ -45,6 +45,8 @@ namespace IO.Prisavio.Client.Config {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			return __result;
 		}
 
@@ -62,6 +64,8 @@ namespace IO.Prisavio.Client.Config {
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
 				return __result;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -82,6 +86,9 @@ namespace IO.Prisavio.Client.Config {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
 				return __result;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -103,6 +110,10 @@ namespace IO.Prisavio.Client.Config {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
 				return __result;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

@@ -53,10 +53,11 @@ namespace IO.Prisavio.Client.Config
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			// Unlike the Caller overloads, these static calls do not call GC.KeepAlive on their
-			// arguments, so the peers are not held reachable past the point where their handles
-			// were read.
+			// Like the Caller overloads, these static calls call GC.KeepAlive on their arguments,
+			// so the peers are held reachable until the Java call has returned.
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_ZLio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
 			return __ret;
 		}
 
@@ -72,6 +73,9 @@ namespace IO.Prisavio.Client.Config
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_ZLjava_util_Locale_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
 			return __ret;
 		}
 
@@ -88,6 +92,10 @@ namespace IO.Prisavio.Client.Config
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_ZLjava_util_Locale_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
 			return __ret;
 		}
 
@@ -109,6 +117,11 @@ namespace IO.Prisavio.Client.Config
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (p5);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_ZLjava_util_Locale_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
+			global::System.GC.KeepAlive (p5);
 			return __ret;
 		}
 
@@ -124,6 +137,8 @@ namespace IO.Prisavio.Client.Config
 			// The Request handle returned from Java is wrapped as IRequest; a null Java result
 			// gives a null managed value.
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			return __ret;
 		}
 

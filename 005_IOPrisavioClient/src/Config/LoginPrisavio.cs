@@ -58,6 +58,9 @@ namespace IO.Prisavio.Client.Config {
 			// The non-null assertion assumes Java never returns null here; a null return would
 			// still give null at runtime.
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_LoginPrisavioOnCredentials_ZLio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p3);
 			return __ret;
 		}
 
@@ -76,6 +79,10 @@ namespace IO.Prisavio.Client.Config {
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_LoginPrisavioOnCredentials_ZLjava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
 			return __ret;
 		}
 
@@ -96,6 +103,11 @@ namespace IO.Prisavio.Client.Config {
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (p5);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_LoginPrisavioOnCredentials_ZLjava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
+			global::System.GC.KeepAlive (p5);
 			return __ret;
 		}
 		
@@ -111,6 +123,9 @@ namespace IO.Prisavio.Client.Config {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_LoginPrisavioOnCredentials_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
 			return __ret;
 		}
 
@@ -129,6 +144,9 @@ namespace IO.Prisavio.Client.Config {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_domain_PrisavioCredentials_ZLio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p3);
 			return __ret;
 		}
 
@@ -146,6 +164,10 @@ namespace IO.Prisavio.Client.Config {
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_domain_PrisavioCredentials_ZLjava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
 			return __ret;
 		}
 
@@ -164,6 +186,11 @@ namespace IO.Prisavio.Client.Config {
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (p5);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_domain_PrisavioCredentials_ZLjava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
+			global::System.GC.KeepAlive (p5);
 			return __ret;
 		}
 
@@ -179,6 +206,9 @@ namespace IO.Prisavio.Client.Config {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			global::IO.Prisavio.Client.IRequest __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest>(JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_domain_PrisavioCredentials_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
 			return __ret;
 		}
 

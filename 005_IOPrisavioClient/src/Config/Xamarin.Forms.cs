@@ -137,6 +137,8 @@ namespace IO.Prisavio.Client.Config {
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				bool __rm = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Lio_prisavio_client_config_ConfigAction_Ljava_lang_Long_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

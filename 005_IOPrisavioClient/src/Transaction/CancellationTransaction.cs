@@ -55,9 +55,11 @@ public abstract class CancellationTransaction : global::Java.Lang.Object {
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (p0);
 		__args [1] = new JValue (p1);
-		// Unlike the Caller overloads, these static versions make no GC.KeepAlive calls on the
+		// Like the Caller overloads, these static versions make GC.KeepAlive calls on the
 		// managed arguments.
 		global::IO.Prisavio.Client.IRequest? __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+		global::System.GC.KeepAlive (p0);
+		global::System.GC.KeepAlive (p1);
 		return __ret;
 	}
 
@@ -76,6 +78,8 @@ public abstract class CancellationTransaction : global::Java.Lang.Object {
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
 			global::IO.Prisavio.Client.IRequest? __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
 			return __ret;
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -96,6 +100,9 @@ public abstract class CancellationTransaction : global::Java.Lang.Object {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			global::IO.Prisavio.Client.IRequest? __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
 			return __ret;
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -120,6 +127,10 @@ public abstract class CancellationTransaction : global::Java.Lang.Object {
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			global::IO.Prisavio.Client.IRequest? __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_Boolean_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
 			return __ret;
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -146,6 +157,11 @@ public abstract class CancellationTransaction : global::Java.Lang.Object {
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (p5);
 			global::IO.Prisavio.Client.IRequest? __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.IRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_Boolean_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
+			global::System.GC.KeepAlive (p3);
+			global::System.GC.KeepAlive (p4);
+			global::System.GC.KeepAlive (p5);
 			return __ret;
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p1);

@@ -36,9 +36,11 @@ namespace IO.Prisavio.Client.Transaction {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			// Unlike the Caller overloads, no GC.KeepAlive follows, so the arguments' liveness
-			// rests on the caller's own references.
+			// Like the Caller overloads, GC.KeepAlive follows, so the arguments stay reachable
+			// until the Java call has returned.
 			bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Lio_prisavio_client_CallerCallback_, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			return __ret;
 		}
 
@@ -54,6 +56,9 @@ namespace IO.Prisavio.Client.Transaction {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
+			global::System.GC.KeepAlive (p2);
 			return __ret;
 		}
 

@@ -48,9 +48,11 @@ namespace IO.Prisavio.Client.Transaction
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				// A static call through class_ref; unlike the instance wrappers, these overloads
-				// never keep their arguments alive after the call.
+				// A static call through class_ref; like the instance wrappers, these overloads
+				// keep their arguments alive until after the call.
 				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -71,6 +73,9 @@ namespace IO.Prisavio.Client.Transaction
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -94,6 +99,10 @@ namespace IO.Prisavio.Client.Transaction
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

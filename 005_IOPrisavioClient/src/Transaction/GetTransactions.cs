@@ -58,6 +58,8 @@ namespace IO.Prisavio.Client.Transaction {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Lio_prisavio_client_CallerCallback_, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			return __ret;
 		}
 
@@ -79,6 +81,8 @@ namespace IO.Prisavio.Client.Transaction {
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
 				return __ret;
 			} finally {
 				// Runs on both the return path and the exception path.
@@ -101,6 +105,9 @@ namespace IO.Prisavio.Client.Transaction {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_Tier_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -123,6 +130,10 @@ namespace IO.Prisavio.Client.Transaction {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_Tier_Lio_prisavio_client_Entity_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -150,6 +161,11 @@ namespace IO.Prisavio.Client.Transaction {
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
 				bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_Tier_Lio_prisavio_client_Entity_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
+				global::System.GC.KeepAlive (p5);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

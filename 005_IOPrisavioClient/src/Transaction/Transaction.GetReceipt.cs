@@ -52,7 +52,10 @@ namespace IO.Prisavio.Client.Transaction
 				__args[0] = new JValue (p0);
 				__args[1] = new JValue (native_p1);
 				__args[2] = new JValue (p2);
-				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args);
+				bool __rm = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				return __rm;
 			} finally {
 				// NewString makes a local reference that the Java side does not own. It is deleted
 				// in finally so a thrown Java exception does not leak a slot in the local
@@ -75,7 +78,11 @@ namespace IO.Prisavio.Client.Transaction
 				__args[1] = new JValue (native_p1);
 				__args[2] = new JValue (p2);
 				__args[3] = new JValue (p3);
-				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Lio_prisavio_client_CallerCallback_, __args);
+				bool __rm = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -97,7 +104,12 @@ namespace IO.Prisavio.Client.Transaction
 				__args[2] = new JValue (p2);
 				__args[3] = new JValue (p3);
 				__args[4] = new JValue (p4);
-				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args);
+				bool __rm = JNIEnv.CallStaticBooleanMethod  (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_Long_Lio_prisavio_client_CallerCallback_, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
+				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
