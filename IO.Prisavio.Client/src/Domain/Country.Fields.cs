@@ -122,7 +122,7 @@ namespace IO.Prisavio.Client.Domain {
 		static IntPtr MarshallIslands_jfieldId;
 		static IntPtr Martinique_jfieldId;
 
-		// Used by IO.Prisavio.Client.Domain.Country.2.cs.
+		// Used by Country.Constructors.cs.
 		static IntPtr id_ctor_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_ILjava_lang_String_ZarrayLjava_lang_String_ILkotlin_jvm_internal_DefaultConstructorMarker_;
 		static IntPtr id_ctor_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_arrayLjava_lang_String_ILkotlin_jvm_internal_DefaultConstructorMarker_;
 		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_ZarrayLjava_lang_String_ZarrayLjava_lang_String_;
@@ -149,7 +149,7 @@ namespace IO.Prisavio.Client.Domain {
 		static IntPtr Zimbabwe_jfieldId;
 		static IntPtr java_class_handle;
 
-		// Used by Country.3.cs.
+		// Used by Country.Methods.cs.
 		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_arrayLjava_lang_String_Ljava_lang_String_arrayLjava_lang_String_;
 		static IntPtr id_getAlpha2;
 		static IntPtr id_getAlpha3;
