@@ -177,6 +177,17 @@ namespace ZalvaVik.Tests
                     OpenScannerSettings(phone);
                     ChooseScannerType(phone, "Zebra");
                     Assert.Equal(Models.Scanners.SettingsEnum.ScannerTypeEnum.Zebra, SettingsModel.ScannerType);
+                    // Connect pages opened and left twice keep no handler on the SDK's static events.
+                    for (var i = 0; i < 2; i++)
+                    {
+                        phone.Execute("tap Scan-To-Connect");
+                        phone.Execute("back");
+                        phone.Execute("tap Scanner List");
+                        phone.Execute("back");
+                    }
+                    var connected = (Delegate)typeof(API.Scanners.Zebra.Barcode.SdkHandler)
+                        .GetField("DeviceConnected", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                    Assert.DoesNotContain(connected?.GetInvocationList() ?? new Delegate[0], d => d.Target is ViewModels.Settings.Zebra.Barcode.ConnectPageViewModel);
                     ConnectZebra(phone, "DS8178");
                     Assert.True(scanner.IsConnected);
                     var screen = phone.Screen();
@@ -406,9 +417,8 @@ namespace ZalvaVik.Tests
             Assert.Contains($"item: {name}  Available", screen);
             phone.Execute("tap " + name);
             Assert.True(phone.WaitFor(s => s.Contains($"item: {name}  Connected") || s.Contains("--- alert:"), Short));
-            // A Scan-To-Connect page opened before may still tell of the connection.
-            while (phone.Screen().Contains("--- alert:"))
-                phone.Execute("answer OK");
+            // A Scan-To-Connect page that was left tells of no connection.
+            Assert.DoesNotContain("--- alert:", phone.Screen());
             Assert.Contains($"item: {name}  Connected", phone.Screen());
             phone.Execute("back");
             Assert.Contains("=== ScannersPage ===", phone.Screen());

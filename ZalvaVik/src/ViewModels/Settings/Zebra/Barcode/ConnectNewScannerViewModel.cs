@@ -105,6 +105,17 @@ namespace ZalvaVik.ViewModels.Settings.Zebra.Barcode
             ValidBluetoothMAC(BluetoothMacAddress);
         }
 
+        /// <summary>
+        /// DeviceConnected is a static event: the page detaches this view model while it is away,
+        /// so a page that was left tells of no connection, and attaches it again when it returns.
+        /// </summary>
+        public void FollowSdkEvents(bool follow)
+        {
+            SdkHandler.DeviceConnected -= OnDeviceConnectedEventHandler;
+            if (follow)
+                SdkHandler.DeviceConnected += OnDeviceConnectedEventHandler;
+        }
+
         public String SetBluetoothAddress(TextChangedEventArgs e)
         {
             return ValidBluetoothMAC(BluetoothModfied(e));

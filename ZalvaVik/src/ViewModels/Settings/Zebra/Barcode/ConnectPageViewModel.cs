@@ -105,7 +105,8 @@ namespace ZalvaVik.ViewModels.Settings.Zebra.Barcode
             RefreshScannersCommand = new Command(() => RefreshScanners());
 
             // These handlers are attached to static SDK events, so the list refreshes whenever a
-            // scanner appears or a device disappears.
+            // scanner appears or a device disappears. The page detaches them while it is away
+            // (FollowSdkEvents).
             SdkHandler.ScannerAppearEvent += OnScannerAppearEventHandler;
             SdkHandler.DeviceDisappeared += OnDeviceDisappearedEventHandler;
             SdkHandler.DeviceConnected += OnDeviceConnectedEventHandler;
@@ -200,6 +201,23 @@ namespace ZalvaVik.ViewModels.Settings.Zebra.Barcode
                 IsLoading = false;
                 return false;
             }
+        }
+
+        /// <summary>
+        /// The SDK's events are static and would keep a page that was left alive and refreshing:
+        /// the page detaches its view model while it is away and attaches it again when it returns.
+        /// </summary>
+        public void FollowSdkEvents(bool follow)
+        {
+            SdkHandler.ScannerAppearEvent -= OnScannerAppearEventHandler;
+            SdkHandler.DeviceDisappeared -= OnDeviceDisappearedEventHandler;
+            SdkHandler.DeviceConnected -= OnDeviceConnectedEventHandler;
+            SdkHandler.DeviceDisconnected -= OnDeviceDisconnectedEventHandler;
+            if (!follow) return;
+            SdkHandler.ScannerAppearEvent += OnScannerAppearEventHandler;
+            SdkHandler.DeviceDisappeared += OnDeviceDisappearedEventHandler;
+            SdkHandler.DeviceConnected += OnDeviceConnectedEventHandler;
+            SdkHandler.DeviceDisconnected += OnDeviceDisconnectedEventHandler;
         }
 
         #endregion PUBLIC FUNCTIONS

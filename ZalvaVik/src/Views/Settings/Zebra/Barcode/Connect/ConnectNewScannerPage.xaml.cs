@@ -21,6 +21,13 @@ namespace ZalvaVik.Views.Settings.Zebra.Barcode.Connect
             // Loads the view model's stored address into the field.
             btfield.Text = vm.BluetoothMacAddress;
             vm.RefreshProps();
+            vm.FollowSdkEvents(true);
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            ((ViewModels.Settings.Zebra.Barcode.ConnectNewScannerViewModel)BindingContext).FollowSdkEvents(false);
         }
 
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)

@@ -20,7 +20,13 @@ namespace ZalvaVik.Views.Settings.Zebra.Barcode.Connect
         /// </summary>
         protected override void OnAppearing()
         {
+            ((ConnectPageViewModel)BindingContext).FollowSdkEvents(true);
             ((ConnectPageViewModel)BindingContext).RefreshScannersCommand.Execute(null);
+        }
+
+        protected override void OnDisappearing()
+        {
+            ((ConnectPageViewModel)BindingContext).FollowSdkEvents(false);
         }
 
         async void OnItemSelected(object sender, ItemTappedEventArgs tappedEventArg)
