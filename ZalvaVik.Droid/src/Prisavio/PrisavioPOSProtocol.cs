@@ -46,8 +46,7 @@ namespace ZalvaVik.Droid.Prisavio
         private static IRequest AppSwitchRequest = null;
         /// <summary>
         /// Completed by the success or failure callbacks, by the spinner's cancel button, or by a
-        /// processing error. Whichever comes first wins; a later SetResult on a completed source
-        /// would throw.
+        /// processing error. Whichever comes first wins; the callbacks' later results are dropped.
         /// </summary>
         private static TaskCompletionSource<PrisavioPOSResponse> PrisavioCompletion = null;
         /// <summary>
@@ -387,6 +386,9 @@ namespace ZalvaVik.Droid.Prisavio
         private static Task<PrisavioPOSResponse> BeginTransaction(PrisavioPOSRequest request)
         {
             var beginTcs = new TaskCompletionSource<PrisavioPOSResponse>();
+            // The callbacks complete this transaction's source, even when a cancel has completed it
+            // or a later transaction has replaced it by the time the payment app answers.
+            var completion = PrisavioCompletion;
             try
             {
                 switch (request.Prisavioaction)
@@ -396,7 +398,7 @@ namespace ZalvaVik.Droid.Prisavio
     PrisavioUtil.GetAmount(request.Amount, request.Currency),
     (req, tran) =>
     {
-        OnSuccess("PaymentTransaction", req, tran);
+        OnSuccess(completion, "PaymentTransaction", req, tran);
     },
     (man, req, fail, tran) =>
     {
@@ -409,7 +411,7 @@ namespace ZalvaVik.Droid.Prisavio
             response.Message = fail?.Message ?? "";
             beginTcs.SetResult(response);
         }
-        OnFailure("PaymentTransaction", man, req, fail, tran);
+        OnFailure(completion, "PaymentTransaction", man, req, fail, tran);
     },
     null);
 
@@ -423,7 +425,7 @@ namespace ZalvaVik.Droid.Prisavio
 PrisavioUtil.GetAmount(request.Amount, request.Currency),
 (req, tran) =>
 {
-    OnSuccess("RefundTransaction", req, tran);
+    OnSuccess(completion, "RefundTransaction", req, tran);
 },
 (man, req, fail, tran) =>
 {
@@ -435,7 +437,7 @@ PrisavioUtil.GetAmount(request.Amount, request.Currency),
 
         beginTcs.SetResult(response);
     }
-    OnFailure("RefundTransaction", man, req, fail, tran);
+    OnFailure(completion, "RefundTransaction", man, req, fail, tran);
 },
 null);
 
@@ -451,11 +453,11 @@ null);
         {
             if (fail == null)
             {
-                OnSuccess("GetTransaction", null, tran);
-                beginTcs.TrySetResult(PrisavioCompletion.Task.Result);
+                OnSuccess(completion, "GetTransaction", null, tran);
+                beginTcs.TrySetResult(completion.Task.Result);
                 return;
             }
-            OnFailure("GetTransaction", null, null, fail, tran);
+            OnFailure(completion, "GetTransaction", null, null, fail, tran);
             if (!beginTcs.Task.IsCompleted)
             {
                 var response = new PrisavioPOSResponse { RequestSuccessfull = false, HasPrisavioResult = true };
@@ -546,26 +548,26 @@ null);
         }
 
         /// <summary>
-        /// Completing PrisavioCompletion unblocks the waiting step. It throws if a cancel or an
-        /// error has already completed it, or if the source was cleared.
+        /// Completing the transaction's source unblocks the waiting step, unless a cancel or an
+        /// error has already completed it.
         /// </summary>
-        private static void OnSuccess(string type, IRequest request, ITransaction transaction, IReceipt receipt = null)
+        private static void OnSuccess(TaskCompletionSource<PrisavioPOSResponse> completion, string type, IRequest request, ITransaction transaction, IReceipt receipt = null)
         {
             Log.Debug("Prisavio (OnSuccess): {id}, State: {state}", request?.Id, request?.State?.Name());
             var response = PrisavioUtil.FinalizeResponseObj(success: true, hasPrisavioState:true, type + " OK", request: request, transaction: transaction, receipt: receipt);
             PrisavioUtil.Log($"{type} success", PrisavioUtil.LogLevel.OK, request, transaction, null, receipt);
 
-            PrisavioCompletion.SetResult(response);
+            completion.TrySetResult(response);
         }
 
-        private static void OnFailure(string type, IManager manager, IRequest request, IFailure failure, ITransaction transaction, IReceipt receipt = null)
+        private static void OnFailure(TaskCompletionSource<PrisavioPOSResponse> completion, string type, IManager manager, IRequest request, IFailure failure, ITransaction transaction, IReceipt receipt = null)
         {
             Log.Debug("Prisavio (OnFailure): {id}, State: {state}, FailMsg: {failure}", request?.Id, request?.State?.Name(), failure?.FailureMessage);
             var response = PrisavioUtil.FinalizeResponseObj(success: false, hasPrisavioState: true, request: request, transaction: transaction, failure: failure, receipt: receipt);
 
             PrisavioUtil.Log($"{type} failure", PrisavioUtil.LogLevel.ERROR, request, transaction, failure, receipt);
 
-            PrisavioCompletion.SetResult(response);
+            completion.TrySetResult(response);
 
         }
 
