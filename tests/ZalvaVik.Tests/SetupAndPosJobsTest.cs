@@ -201,6 +201,15 @@ namespace ZalvaVik.Tests
                 Assert.Contains("loginNav(\"admin\", \"Admin-5678\")", screen);
                 Assert.Contains("the page can call: jsBridge, Android, AndroidPOS", screen);
 
+                // The POS page gets the camera and nothing else; another origin gets nothing.
+                const string camera = Android.Webkit.PermissionRequest.ResourceVideoCapture;
+                var fromPos = new Android.Webkit.PermissionRequest(Android.Net.Uri.Parse(new Uri(bc.ClientUrl).GetLeftPart(UriPartial.Authority) + "/"), new[] { camera, "android.webkit.resource.PROTECTED_MEDIA_ID" });
+                var fromOther = new Android.Webkit.PermissionRequest(Android.Net.Uri.Parse("https://ads.example.com/"), new[] { camera });
+                var chrome = new Droid.Render.WebViewChromeClient(phone.Activity, phone.Activity);
+                phone.RunOnUi(() => { chrome.OnPermissionRequest(fromPos); chrome.OnPermissionRequest(fromOther); });
+                Assert.Equal(new[] { camera }, fromPos.Granted);
+                Assert.Empty(fromOther.Granted);
+
                 screen = phone.Execute("back");
                 Assert.Contains("--- alert: Exit page? ---", screen);
                 screen = phone.Execute("answer No");

@@ -185,9 +185,22 @@ namespace ZalvaVik.Droid.Render
             mContext = context;
         }
 
+        /// <summary>
+        /// Only the POS and Business Central pages may use the camera, the one protected resource
+        /// the app holds a permission for; other origins and other resources are denied.
+        /// </summary>
         public override void OnPermissionRequest(PermissionRequest request)
         {
-            mActivity.RunOnUiThread(() => { request.Grant(request.GetResources()); });
+            var camera = System.Array.FindAll(request.GetResources(), r => r == PermissionRequest.ResourceVideoCapture);
+            var trusted = SameOrigin(request.Origin, SettingsModel.NavPOSUrl) || SameOrigin(request.Origin, SettingsModel.NavUrl);
+            mActivity.RunOnUiThread(() => { if (trusted && camera.Length > 0) request.Grant(camera); else request.Deny(); });
+        }
+
+        static bool SameOrigin(Android.Net.Uri origin, string url)
+        {
+            var page = Android.Net.Uri.Parse(url ?? "");
+            return origin?.Scheme != null && string.Equals(origin.Scheme, page.Scheme, StringComparison.OrdinalIgnoreCase)
+                && string.Equals(origin.Authority, page.Authority, StringComparison.OrdinalIgnoreCase);
         }
 
         public WebViewChromeClient(Action<IValueCallback, Java.Lang.String, Java.Lang.String> callback)

@@ -207,6 +207,8 @@ namespace Android.Webkit
 	[Register ("android/webkit/PermissionRequest", DoNotGenerateAcw = true)]
 	public partial class PermissionRequest : Java.Lang.Object
 	{
+		public const string ResourceVideoCapture = "android.webkit.resource.VIDEO_CAPTURE";
+
 		readonly string [] resources;
 
 		public PermissionRequest (Android.Net.Uri origin, string [] resources)
