@@ -191,7 +191,7 @@ namespace ZalvaVik.Droid.Render
         /// </summary>
         public override void OnPermissionRequest(PermissionRequest request)
         {
-            var camera = System.Array.FindAll(request.GetResources(), r => r == PermissionRequest.ResourceVideoCapture);
+            var camera = Array.FindAll(request.GetResources(), r => r == PermissionRequest.ResourceVideoCapture);
             var trusted = SameOrigin(request.Origin, SettingsModel.NavPOSUrl) || SameOrigin(request.Origin, SettingsModel.NavUrl);
             mActivity.RunOnUiThread(() => { if (trusted && camera.Length > 0) request.Grant(camera); else request.Deny(); });
         }
